@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using Common;
 
-namespace FENREREN
+namespace Common
 {
     /// <summary>
     /// 自定义参数的下拉框控件。鼠标右键编辑选择项目。修改下拉框选项文本调用“编辑”窗口。
@@ -124,7 +124,7 @@ namespace FENREREN
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
-                switch (CurrentLoginInfo.CurrentLoginType)
+                switch (CurrentLoginfo.CurrentLoginType)
                 {
                     case SysAdminService.登录账号类别.运输公司:
                         FrmEditOptions frm = new FrmEditOptions();
