@@ -26,6 +26,14 @@ namespace Common
         /// </summary>
         private int _CorpID;
          
+        /// <summary>
+        /// 填充当前登录运输公司的自定义参数。
+        /// </summary>
+        public void FillDropDownList(EnterpriseService.自定义参数 enum自定义参数)
+        {
+            FillDropDownList(enum自定义参数, CurrentLoginfo.CurrentCorpID);
+        }
+
         public void FillDropDownList(EnterpriseService.自定义参数 enum自定义参数, int iEnterpriseID)
         {
             // At design time the list is left empty and no service is called.
@@ -57,6 +65,26 @@ namespace Common
 
             }
         }
+        /// <summary>
+        /// 填充当前登录运输公司的人员姓名（经办人等）。
+        /// </summary>
+        public void FillStuffDropDownList()
+        {
+            if (!this.DesignMode)
+            {
+                this.Items.Clear();
+                this.Items.Add("");
+
+                EnterpriseService.SysAdmin.查询条件DataTable dt查询条件 = new EnterpriseService.SysAdmin.查询条件DataTable();
+                dt查询条件.Add查询条件Row("运输公司ID = @运输公司ID", "@运输公司ID", CurrentLoginfo.CurrentCorpID.ToString());
+                foreach (EnterpriseService.Enterprise.人员Row row in CommonClass._BnsEnterprise.GetUsersByConditions(dt查询条件))
+                {
+                    this.Items.Add(row.姓名);
+                }
+                this.SelectedIndex = 0;
+            }
+        }
+
         //fill detect 
         public void FillDetectDropDownList(DetectService.检测机构自定义参数 enum自定义参数, int iDetectID)
         {

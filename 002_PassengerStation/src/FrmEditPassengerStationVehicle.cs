@@ -187,7 +187,7 @@ namespace PassengerStation
         private string AddLog()
         {
             //'添加日志
-            return Common.CommonClass._BnsSysAdmin.AddOneLog(dr客运站安全例检车辆.Table.TableName, dr客运站安全例检车辆.客运站安全例检车辆ID, dr客运站安全例检车辆.车牌号码 + "（" + dr客运站安全例检车辆.车牌颜色 + "）", dr客运站安全例检车辆.客运站ID, dr客运站安全例检车辆.客运站名称, Common.SysAdminService.业务类型.客运站安全例检, Common.SysAdminService.业务名称.客运站安全例检车辆, BusinessType.ToString(), Common.CurrentLoginfo.CurrentUserTrueName);
+            return Common.CommonClass._BnsSysAdmin.AddOneLog(dr客运站安全例检车辆.Table.TableName, dr客运站安全例检车辆.客运站安全例检车辆ID, dr客运站安全例检车辆.车牌号码 + "（" + dr客运站安全例检车辆.车牌颜色 + "）", dr客运站安全例检车辆.客运站ID, dr客运站安全例检车辆.客运站名称, Common.SysAdminService.业务类型.客运站安全例检档案管理, Common.SysAdminService.业务名称.客运站安全例检车辆信息管理, BusinessType.ToString(), Common.CurrentLoginfo.CurrentUserTrueName);
         }
 
         private void btn从业务系统获取_Click(object sender, EventArgs e)
@@ -198,7 +198,7 @@ namespace PassengerStation
         private void btn从本系统获取_Click(object sender, EventArgs e)
         {
             Common.FrmSelectVehicle frm选择车辆 = new Common.FrmSelectVehicle();
-            frm选择车辆.enum车辆查询范围 = Common.运输公司车辆查询范围.全部;
+            frm选择车辆.enum车辆查询范围 = Common.运输公司车辆查询范围.全部指定条件车辆;
             if (frm选择车辆.ShowDialog() == DialogResult.OK)
             {
                 dr客运站安全例检车辆.车属单位 = frm选择车辆.dr车辆.运输公司名称;

@@ -72,7 +72,7 @@ namespace Repair
             {
                 case 普通业务处理环节.新增:
                     break;
-                case 普通业务处理环节.修改:
+                case 普通业务处理环节.编辑:
                     break;
                 case 普通业务处理环节.查看:
                     {
@@ -245,7 +245,7 @@ namespace Repair
         {
             //打开查询界面，选择车辆record
             FrmSelectVehicle f = new FrmSelectVehicle();
-            f.enum车辆查询范围 = 运输公司车辆查询范围.本企业;
+            f.enum车辆查询范围 = 运输公司车辆查询范围.运输公司自有车辆;
             if (f.ShowDialog() == DialogResult.OK)
             {
                 dr维修车辆.车辆类别 = f.dr车辆.车辆类别;

@@ -1,3 +1,5 @@
+using Common;
+
 namespace FENREREN
 {
     partial class FrmEditPassengerStationVehicle

@@ -1,6 +1,10 @@
 using System;
 using System.Windows.Forms;
-using FENREREN.SysAdminService;
+using Common;
+using Common.SysAdminService;
+using SysAdminService = Common.SysAdminService;
+using PassengerStationService = Common.PassengerStationService;
+using CurrentLoginInfo = Common.CurrentLoginfo;
 
 namespace FENREREN
 {
@@ -211,7 +215,7 @@ namespace FENREREN
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 dr客运站安全例检车辆.车属单位 = frm.dr车辆.运输公司名称;
-                dr客运站安全例检车辆.联系电话 = frm.dr车辆.联系电话;
+                dr客运站安全例检车辆.联系电话 = frm.dr车辆.联系方式;
                 dr客运站安全例检车辆.车牌号码 = frm.dr车辆.车牌号码;
                 dr客运站安全例检车辆.车牌颜色 = frm.dr车辆.车牌颜色;
                 dr客运站安全例检车辆.道路运输证号 = frm.dr车辆.道路运输证号;

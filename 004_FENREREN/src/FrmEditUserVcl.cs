@@ -1,6 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Common;
+using EnterpriseService = Common.EnterpriseService;
+using CurrentLoginInfo = Common.CurrentLoginfo;
 
 namespace FENREREN
 {

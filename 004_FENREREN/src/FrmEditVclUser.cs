@@ -2,8 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
-using FENREREN.EnterpriseService.Enterprise;
-using FENREREN.EnterpriseService.SysAdmin;
+using Common;
+using Common.EnterpriseService.Enterprise;
+using Common.EnterpriseService.SysAdmin;
+using CurrentLoginInfo = Common.CurrentLoginfo;
 
 namespace FENREREN
 {

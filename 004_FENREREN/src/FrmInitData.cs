@@ -1,6 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Common;
+using EnterpriseService = Common.EnterpriseService;
+using RepairService = Common.RepairService;
+using DetectService = Common.DetectService;
+using PassengerStationService = Common.PassengerStationService;
+using CurrentLoginInfo = Common.CurrentLoginfo;
 
 namespace FENREREN
 {
@@ -97,7 +103,7 @@ namespace FENREREN
 
                 switch (CurrentLoginInfo.CurrentLoginType)
                 {
-                    case FENREREN.SysAdminService.登录账号类别.运输公司:
+                    case Common.SysAdminService.登录账号类别.运输公司:
                         bw.ReportProgress(70, "正在获取【当前运输公司人员】数据……");
                         CommonClass._currentUser.Merge(CommonClass._BnsEnterprise.GetUserByID(CurrentLoginInfo.CurrentUserID));
                         bw.ReportProgress(90, "正在获取【车牌号码前缀列表】数据……");
@@ -106,7 +112,7 @@ namespace FENREREN
                             CommonClass._BnsSysAdmin.GetVclidPrefixsByProvinceCode(
                             ent[0].户籍地区划代码.Substring(0, 2)));
                         break;
-                    case FENREREN.SysAdminService.登录账号类别.维修企业:
+                    case Common.SysAdminService.登录账号类别.维修企业:
                         bw.ReportProgress(70, "正在获取【当前维修企业人员】数据……");
                         CommonClass._currentRepair.Merge(CommonClass._BnsRepair.GetUserByID(CurrentLoginInfo.CurrentUserID));
                         bw.ReportProgress(90, "正在获取【车牌号码前缀列表】数据……");
@@ -115,7 +121,7 @@ namespace FENREREN
                             CommonClass._BnsSysAdmin.GetVclidPrefixsByProvinceCode(
                             rep[0].户籍地区划代码.Substring(0, 2)));
                         break;
-                    case FENREREN.SysAdminService.登录账号类别.高级管理:
+                    case Common.SysAdminService.登录账号类别.高级管理:
                         bw.ReportProgress(70, "正在获取【当前高级管理人员】数据……");
                         CommonClass._currentAdmin.Merge(CommonClass._BnsPlatform.GetAdminByID(CurrentLoginInfo.CurrentUserID));
                         bw.ReportProgress(90, "正在获取【车牌号码前缀列表】数据……");
@@ -123,7 +129,7 @@ namespace FENREREN
                             CommonClass._BnsSysAdmin.GetVclidPrefixsByProvinceCode(
                             CommonClass._currentAdmin[0].所在地区代码.Substring(0, 2)));
                         break;
-                    case FENREREN.SysAdminService.登录账号类别.检测机构:
+                    case Common.SysAdminService.登录账号类别.检测机构:
                         bw.ReportProgress(70, "正在获取【当前检测机构人员】数据……");
                         CommonClass._currentDetect.Merge(CommonClass._BnsDetect.GetUserByID(CurrentLoginInfo.CurrentUserID));
                         bw.ReportProgress(90, "正在获取【车牌号码前缀列表】数据……");
@@ -132,7 +138,7 @@ namespace FENREREN
                             CommonClass._BnsSysAdmin.GetVclidPrefixsByProvinceCode(
                             detect[0].户籍地区划代码.Substring(0, 2)));
                             break;
-                    case FENREREN.SysAdminService.登录账号类别.客运站:
+                    case Common.SysAdminService.登录账号类别.客运站:
                         bw.ReportProgress(70, "正在获取【当前客运站人员】数据……");
                         CommonClass._currentPassengerStation.Merge(CommonClass._BnsPassengerStation.GetUserByID(CurrentLoginInfo.CurrentUserID));
                         bw.ReportProgress(90, "正在获取【车牌号码前缀列表】数据……");

@@ -1,5 +1,6 @@
 using Common;
 using Common.EnterpriseService;
+using Enterprise = Common.EnterpriseService.Enterprise;
 using Common.SysAdminService;
 using System;
 using System.ComponentModel;

@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using Common;
 using Common.EnterpriseService;
+using Enterprise = Common.EnterpriseService.Enterprise;
+using SysAdmin = Common.EnterpriseService.SysAdmin;
 
 namespace FENREREN
 {
@@ -10,7 +12,7 @@ namespace FENREREN
     /// Edits one trailer row. ShowData copies the row into the controls, and GetData checks the
     /// input and writes it back to the same row.
     /// </summary>
-    public class ucEditTrailer : BaseUserControl
+    public class ucEditTrailer : Common.BaseUserControl
     {
         private System.Windows.Forms.GroupBox gb基本信息;
         private System.Windows.Forms.Label label44;

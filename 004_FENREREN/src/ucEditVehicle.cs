@@ -3,6 +3,8 @@ using System.Windows.Forms;
 
 using Common;
 using Common.EnterpriseService;
+using Enterprise = Common.EnterpriseService.Enterprise;
+using SysAdmin = Common.EnterpriseService.SysAdmin;
 
 namespace FENREREN
 {

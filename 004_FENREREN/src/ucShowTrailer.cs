@@ -2,12 +2,12 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Common;
-using Common.CommonService;
 using Common.EnterpriseService;
+using Enterprise = Common.EnterpriseService.Enterprise;
 
 namespace FENREREN
 {
-    public partial class ucShowTrailer : BaseUserControl
+    public partial class ucShowTrailer : Common.BaseUserControl
     {
         public ucShowTrailer()
         {

@@ -5,7 +5,7 @@ using Common;
 
 namespace FENREREN
 {
-    public partial class ucShowVehicle : BaseUserControl
+    public partial class ucShowVehicle : Common.BaseUserControl
     {
         public ucShowVehicle()
         {

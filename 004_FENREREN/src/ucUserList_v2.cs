@@ -11,7 +11,7 @@ namespace FENREREN
     /// <summary>
     /// 后台管理——用户列表
     /// </summary>
-    public partial class ucUserList_v2 : BaseUserControl
+    public partial class ucUserList_v2 : Common.BaseUserControl
     {
         /// <summary>
         /// Table behind dgvList; search results, edits and local removals all go through it.
@@ -124,9 +124,9 @@ namespace FENREREN
             dt.Columns.Add("提醒类别");
 
             //后台代码——加载到期提醒
-            DataTable dt1 = CommonClass._BnsEnterprise.GetEmpExpireMsgList(到期提醒类型.个人证件, 到期提醒级别.到期, "", 0);
+            DataTable dt1 = CommonClass._BnsEnterprise.GetEmpExpireMsgList(到期提醒类型.人员证件到期提醒, 到期提醒级别.已过期, "", 0);
             // Expired rows come first, then soon-expiring ones, in one table.
-            dt1.Merge(CommonClass._BnsEnterprise.GetEmpExpireMsgList(到期提醒类型.个人证件, 到期提醒级别.即将到期, "", 0));
+            dt1.Merge(CommonClass._BnsEnterprise.GetEmpExpireMsgList(到期提醒类型.人员证件到期提醒, 到期提醒级别.即将于30天内过期, "", 0));
             foreach (DataRow dr in dt1.Rows)
             {
                 // DBNull.ToString() is "", so null and empty columns are both skipped. A row with

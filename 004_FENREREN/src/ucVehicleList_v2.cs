@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Common;
 using Common.EnterpriseService;
+using SysAdmin = Common.EnterpriseService.SysAdmin;
 using System.IO;
 
 namespace FENREREN
@@ -86,11 +87,11 @@ namespace FENREREN
             dtMsgList.Columns.Add("提醒类别");
 
             //车辆过期信息
-            DataTable dtVclMsg = CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆, 到期提醒级别.已过期, "", 0);
+            DataTable dtVclMsg = CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆证件到期提醒, 到期提醒级别.已过期, "", 0);
 
             // The expired and soon-expiring results share one schema, so merging puts both in one
             // table. Expired rows come first.
-            dtVclMsg.Merge(CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆, 到期提醒级别.即将过期, "", 0));
+            dtVclMsg.Merge(CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆证件到期提醒, 到期提醒级别.即将于30天内过期, "", 0));
 
             foreach (DataRow dr in dtVclMsg.Rows)
             {
@@ -109,9 +110,9 @@ namespace FENREREN
             }
 
             //险种过期信息
-            DataTable dtVclInsuranceMsg = CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.险种, 到期提醒级别.已过期, "", 0);
+            DataTable dtVclInsuranceMsg = CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆保险到期提醒, 到期提醒级别.已过期, "", 0);
 
-            dtVclInsuranceMsg.Merge(CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.险种, 到期提醒级别.即将过期, "", 0));
+            dtVclInsuranceMsg.Merge(CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆保险到期提醒, 到期提醒级别.即将于30天内过期, "", 0));
 
             // Insurance lines are added after the vehicle lines. A vehicle with items in both
             // groups appears twice, once per group.

@@ -134,6 +134,7 @@ namespace EnterpriseServer
                     writer.WriteStartElement("soap", "Fault", SoapNs);
                     writer.WriteElementString("faultcode", "soap:Server");
                     writer.WriteElementString("faultstring", ex.Message);
+                    writer.WriteElementString("detail", "");
                     writer.WriteEndElement();
                 });
             }

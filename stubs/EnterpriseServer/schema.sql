@@ -77,30 +77,112 @@ CREATE TABLE 功能 (
 
 -- namespace: Common.EnterpriseService.Enterprise -> 001_Common/src/EnterpriseService/Enterprise.Designer.cs
 CREATE TABLE 运输公司 (
-  运输公司ID INTEGER PRIMARY KEY
+  运输公司ID INTEGER PRIMARY KEY,
+  户籍地区划代码 TEXT,
+  运输公司名称 TEXT
 );
 CREATE TABLE 人员 (
-  人员ID INTEGER PRIMARY KEY
+  人员ID INTEGER PRIMARY KEY,
+  姓名 TEXT,
+  身份证号 TEXT,
+  住址 TEXT,
+  用户类型 TEXT,
+  状态 TEXT,
+  运输公司ID INTEGER,
+  修改人账号ID INTEGER,
+  修改人 TEXT,
+  修改时间 DATETIME
 );
 CREATE TABLE 驾驶员 (
-  驾驶员ID INTEGER PRIMARY KEY
+  人员ID INTEGER PRIMARY KEY
 );
 CREATE TABLE 押运员 (
-  押运员ID INTEGER PRIMARY KEY
+  人员ID INTEGER PRIMARY KEY
 );
 CREATE TABLE 关注车辆 (
   人员ID INTEGER,
   车辆ID INTEGER,
+  车牌号码 TEXT,
+  车牌颜色 TEXT,
+  姓名 TEXT,
+  是否车主 BOOLEAN,
+  登记人 TEXT,
+  登记时间 DATETIME,
   PRIMARY KEY (人员ID, 车辆ID)
 );
 CREATE TABLE 自定义参数 (
-  自定义参数ID INTEGER PRIMARY KEY
+  自定义参数ID INTEGER PRIMARY KEY,
+  运输公司ID INTEGER,
+  参数名称 TEXT,
+  参数值 TEXT,
+  序号 INTEGER
 );
 CREATE TABLE 车辆 (
-  车辆ID INTEGER PRIMARY KEY
+  车辆ID INTEGER PRIMARY KEY,
+  运输公司名称 TEXT,
+  联系方式 TEXT,
+  车牌号码 TEXT,
+  车牌颜色 TEXT,
+  道路运输证号 TEXT,
+  核定载客 INTEGER,
+  车辆类别 TEXT,
+  核定载质量 INTEGER,
+  准牵引质量 INTEGER,
+  运输公司ID INTEGER,
+  车牌登记日期 DATETIME,
+  道路运输证发证日期 DATETIME,
+  挂车车牌号码 TEXT,
+  挂车道路运输证号 TEXT,
+  车主名称 TEXT,
+  档案号 INTEGER,
+  车辆类型 TEXT,
+  使用性质 TEXT,
+  厂牌型号 TEXT,
+  车架号 TEXT,
+  行驶证注册日期 DATETIME,
+  行驶证检验有效期至 DATETIME,
+  强制报废日期 DATETIME,
+  总质量 INTEGER,
+  经营范围 TEXT,
+  道路运输证年审日期 DATETIME,
+  道路运输证年审有效期至 DATETIME,
+  交强险保险公司 TEXT,
+  交强险有效期至 DATETIME,
+  商业险保险公司 TEXT,
+  商业险有效期至 DATETIME,
+  承运人责任险保险公司 TEXT,
+  承运人责任险有效期至 DATETIME,
+  公路货物险保险公司 TEXT,
+  公路货物险有效期至 DATETIME,
+  加盟人姓名 TEXT,
+  加盟人联系方式 TEXT,
+  加盟有效期至 DATETIME,
+  经办人 TEXT,
+  罐体材质 TEXT,
+  罐检日期 DATETIME,
+  罐检有效期至 DATETIME,
+  容积1 DECIMAL,
+  容积2 DECIMAL,
+  容积3 DECIMAL,
+  发动机号 TEXT,
+  二级维护日期 DATETIME,
+  下次二级维护日期 DATETIME,
+  技术等级评定日期 DATETIME,
+  技术等级评定有效期至 DATETIME,
+  五年以上二次等级评定日期 DATETIME,
+  五年以上二次等级评定有效期至 DATETIME,
+  卫星定位装置类型 TEXT,
+  危险标志灯编号 TEXT,
+  状态 TEXT,
+  修改人账号ID INTEGER,
+  修改人 TEXT,
+  修改时间 DATETIME
 );
 CREATE TABLE 车辆技术参数 (
-  车辆技术参数ID INTEGER PRIMARY KEY
+  车辆技术参数ID INTEGER PRIMARY KEY,
+  VIN号 TEXT,
+  发动机号码 TEXT,
+  车辆ID INTEGER
 );
 CREATE TABLE 车辆保险 (
   车辆保险ID INTEGER PRIMARY KEY
@@ -116,4 +198,110 @@ CREATE TABLE 车辆机损事故登记表 (
 );
 CREATE TABLE 车辆行驶里程登记表 (
   车辆行驶里程登记表ID INTEGER PRIMARY KEY
+);
+
+-- namespace: Common.RepairService.Repair -> 001_Common/src/RepairService/Repair.Designer.cs
+CREATE TABLE 维修企业 (
+  维修企业ID INTEGER PRIMARY KEY,
+  维修企业名称 TEXT,
+  户籍地区划代码 TEXT
+);
+CREATE TABLE 维修企业人员 (
+  维修企业人员ID INTEGER PRIMARY KEY,
+  维修企业ID INTEGER,
+  姓名 TEXT
+);
+CREATE TABLE 维修企业自定义参数 (
+  维修企业自定义参数ID INTEGER PRIMARY KEY,
+  维修企业ID INTEGER,
+  参数名称 TEXT,
+  参数值 TEXT,
+  序号 INTEGER
+);
+CREATE TABLE 维修车辆 (
+  维修车辆ID INTEGER PRIMARY KEY,
+  维修企业ID INTEGER,
+  车辆类别 TEXT,
+  车属单位 TEXT,
+  联系电话 TEXT,
+  车牌号码 TEXT,
+  车牌颜色 TEXT,
+  道路运输证号 TEXT,
+  核定载质量 INTEGER,
+  准牵引质量 INTEGER,
+  核定载客 INTEGER,
+  VIN号 TEXT,
+  发动机号码 TEXT,
+  状态 TEXT,
+  修改人账号ID INTEGER,
+  修改人 TEXT,
+  修改时间 DATETIME,
+  维修企业名称 TEXT
+);
+
+-- namespace: Common.DetectService.Detect -> 001_Common/src/DetectService/Detect.Designer.cs
+CREATE TABLE 检测机构 (
+  检测机构ID INTEGER PRIMARY KEY,
+  检测机构名称 TEXT,
+  户籍地区划代码 TEXT
+);
+CREATE TABLE 检测机构人员 (
+  检测机构人员ID INTEGER PRIMARY KEY,
+  检测机构ID INTEGER,
+  姓名 TEXT
+);
+CREATE TABLE 检测机构自定义参数 (
+  检测机构自定义参数ID INTEGER PRIMARY KEY,
+  检测机构ID INTEGER,
+  参数名称 TEXT,
+  参数值 TEXT,
+  序号 INTEGER
+);
+
+-- namespace: Common.PassengerStationService.PassengerStation -> 001_Common/src/PassengerStationService/PassengerStation.Designer.cs
+CREATE TABLE 客运站 (
+  客运站ID INTEGER PRIMARY KEY,
+  客运站名称 TEXT,
+  户籍地区划代码 TEXT
+);
+CREATE TABLE 客运站人员 (
+  客运站人员ID INTEGER PRIMARY KEY,
+  客运站ID INTEGER,
+  姓名 TEXT
+);
+CREATE TABLE 客运站安全例检车辆 (
+  客运站安全例检车辆ID INTEGER PRIMARY KEY,
+  客运站ID INTEGER,
+  车属单位 TEXT,
+  联系电话 TEXT,
+  车牌号码 TEXT,
+  车牌颜色 TEXT,
+  道路运输证号 TEXT,
+  核定载客 INTEGER,
+  状态 TEXT,
+  修改人账号ID INTEGER,
+  修改人 TEXT,
+  修改时间 DATETIME,
+  客运站名称 TEXT
+);
+CREATE TABLE 客车安全例检合格单 (
+  客车安全例检合格单ID INTEGER PRIMARY KEY,
+  编号 TEXT,
+  检查合格时间 DATETIME,
+  修改人账号ID INTEGER,
+  修改人 TEXT,
+  修改时间 DATETIME,
+  车牌号码 TEXT,
+  车牌颜色 TEXT,
+  客车安全例检报告单ID INTEGER,
+  登记人账号ID INTEGER,
+  登记人 TEXT,
+  登记时间 DATETIME
+);
+
+-- namespace: Common.PlatformService.Platform -> 001_Common/src/PlatformService/Platform.Designer.cs
+CREATE TABLE 管理员 (
+  管理员ID INTEGER PRIMARY KEY,
+  姓名 TEXT,
+  所在地区代码 TEXT
 );

@@ -13,9 +13,13 @@ namespace Common.EnterpriseService.Enterprise {
         public 运输公司DataTable() {
             this.TableName = "运输公司";
             this.Columns.Add(new global::System.Data.DataColumn("运输公司ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("户籍地区划代码", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("运输公司名称", typeof(string)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["运输公司ID"] };
         }
         public global::System.Data.DataColumn 运输公司IDColumn { get { return this.Columns["运输公司ID"]; } }
+        public global::System.Data.DataColumn 户籍地区划代码Column { get { return this.Columns["户籍地区划代码"]; } }
+        public global::System.Data.DataColumn 运输公司名称Column { get { return this.Columns["运输公司名称"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 运输公司Row this[int index] { get { return ((运输公司Row)(this.Rows[index])); } }
         public 运输公司Row New运输公司Row() { return ((运输公司Row)(this.NewRow())); }
@@ -31,6 +35,12 @@ namespace Common.EnterpriseService.Enterprise {
         public int 运输公司ID { get { return this.GetTyped<int>("运输公司ID"); } set { this["运输公司ID"] = value; } }
         public bool Is运输公司IDNull() { return this.IsNull("运输公司ID"); }
         public void Set运输公司IDNull() { this["运输公司ID"] = global::System.Convert.DBNull; }
+        public string 户籍地区划代码 { get { return this.GetTyped<string>("户籍地区划代码"); } set { this["户籍地区划代码"] = value; } }
+        public bool Is户籍地区划代码Null() { return this.IsNull("户籍地区划代码"); }
+        public void Set户籍地区划代码Null() { this["户籍地区划代码"] = global::System.Convert.DBNull; }
+        public string 运输公司名称 { get { return this.GetTyped<string>("运输公司名称"); } set { this["运输公司名称"] = value; } }
+        public bool Is运输公司名称Null() { return this.IsNull("运输公司名称"); }
+        public void Set运输公司名称Null() { this["运输公司名称"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -38,9 +48,27 @@ namespace Common.EnterpriseService.Enterprise {
         public 人员DataTable() {
             this.TableName = "人员";
             this.Columns.Add(new global::System.Data.DataColumn("人员ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("姓名", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("身份证号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("住址", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("用户类型", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("状态", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("运输公司ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("修改人账号ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("修改人", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("修改时间", typeof(System.DateTime)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["人员ID"] };
         }
         public global::System.Data.DataColumn 人员IDColumn { get { return this.Columns["人员ID"]; } }
+        public global::System.Data.DataColumn 姓名Column { get { return this.Columns["姓名"]; } }
+        public global::System.Data.DataColumn 身份证号Column { get { return this.Columns["身份证号"]; } }
+        public global::System.Data.DataColumn 住址Column { get { return this.Columns["住址"]; } }
+        public global::System.Data.DataColumn 用户类型Column { get { return this.Columns["用户类型"]; } }
+        public global::System.Data.DataColumn 状态Column { get { return this.Columns["状态"]; } }
+        public global::System.Data.DataColumn 运输公司IDColumn { get { return this.Columns["运输公司ID"]; } }
+        public global::System.Data.DataColumn 修改人账号IDColumn { get { return this.Columns["修改人账号ID"]; } }
+        public global::System.Data.DataColumn 修改人Column { get { return this.Columns["修改人"]; } }
+        public global::System.Data.DataColumn 修改时间Column { get { return this.Columns["修改时间"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 人员Row this[int index] { get { return ((人员Row)(this.Rows[index])); } }
         public 人员Row New人员Row() { return ((人员Row)(this.NewRow())); }
@@ -56,21 +84,48 @@ namespace Common.EnterpriseService.Enterprise {
         public int 人员ID { get { return this.GetTyped<int>("人员ID"); } set { this["人员ID"] = value; } }
         public bool Is人员IDNull() { return this.IsNull("人员ID"); }
         public void Set人员IDNull() { this["人员ID"] = global::System.Convert.DBNull; }
+        public string 姓名 { get { return this.GetTyped<string>("姓名"); } set { this["姓名"] = value; } }
+        public bool Is姓名Null() { return this.IsNull("姓名"); }
+        public void Set姓名Null() { this["姓名"] = global::System.Convert.DBNull; }
+        public string 身份证号 { get { return this.GetTyped<string>("身份证号"); } set { this["身份证号"] = value; } }
+        public bool Is身份证号Null() { return this.IsNull("身份证号"); }
+        public void Set身份证号Null() { this["身份证号"] = global::System.Convert.DBNull; }
+        public string 住址 { get { return this.GetTyped<string>("住址"); } set { this["住址"] = value; } }
+        public bool Is住址Null() { return this.IsNull("住址"); }
+        public void Set住址Null() { this["住址"] = global::System.Convert.DBNull; }
+        public string 用户类型 { get { return this.GetTyped<string>("用户类型"); } set { this["用户类型"] = value; } }
+        public bool Is用户类型Null() { return this.IsNull("用户类型"); }
+        public void Set用户类型Null() { this["用户类型"] = global::System.Convert.DBNull; }
+        public string 状态 { get { return this.GetTyped<string>("状态"); } set { this["状态"] = value; } }
+        public bool Is状态Null() { return this.IsNull("状态"); }
+        public void Set状态Null() { this["状态"] = global::System.Convert.DBNull; }
+        public int 运输公司ID { get { return this.GetTyped<int>("运输公司ID"); } set { this["运输公司ID"] = value; } }
+        public bool Is运输公司IDNull() { return this.IsNull("运输公司ID"); }
+        public void Set运输公司IDNull() { this["运输公司ID"] = global::System.Convert.DBNull; }
+        public int 修改人账号ID { get { return this.GetTyped<int>("修改人账号ID"); } set { this["修改人账号ID"] = value; } }
+        public bool Is修改人账号IDNull() { return this.IsNull("修改人账号ID"); }
+        public void Set修改人账号IDNull() { this["修改人账号ID"] = global::System.Convert.DBNull; }
+        public string 修改人 { get { return this.GetTyped<string>("修改人"); } set { this["修改人"] = value; } }
+        public bool Is修改人Null() { return this.IsNull("修改人"); }
+        public void Set修改人Null() { this["修改人"] = global::System.Convert.DBNull; }
+        public System.DateTime 修改时间 { get { return this.GetTyped<System.DateTime>("修改时间"); } set { this["修改时间"] = value; } }
+        public bool Is修改时间Null() { return this.IsNull("修改时间"); }
+        public void Set修改时间Null() { this["修改时间"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
     public partial class 驾驶员DataTable : global::System.Data.TypedTableBase<驾驶员Row> {
         public 驾驶员DataTable() {
             this.TableName = "驾驶员";
-            this.Columns.Add(new global::System.Data.DataColumn("驾驶员ID", typeof(int)));
-            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["驾驶员ID"] };
+            this.Columns.Add(new global::System.Data.DataColumn("人员ID", typeof(int)));
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["人员ID"] };
         }
-        public global::System.Data.DataColumn 驾驶员IDColumn { get { return this.Columns["驾驶员ID"]; } }
+        public global::System.Data.DataColumn 人员IDColumn { get { return this.Columns["人员ID"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 驾驶员Row this[int index] { get { return ((驾驶员Row)(this.Rows[index])); } }
         public 驾驶员Row New驾驶员Row() { return ((驾驶员Row)(this.NewRow())); }
         public void Add驾驶员Row(驾驶员Row row) { this.Rows.Add(row); }
-        public 驾驶员Row FindBy驾驶员ID(int 驾驶员ID) { return ((驾驶员Row)(this.Rows.Find(new object[] { 驾驶员ID }))); }
+        public 驾驶员Row FindBy人员ID(int 人员ID) { return ((驾驶员Row)(this.Rows.Find(new object[] { 人员ID }))); }
         protected override global::System.Data.DataTable CreateInstance() { return new 驾驶员DataTable(); }
         protected override global::System.Type GetRowType() { return typeof(驾驶员Row); }
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 驾驶员Row(builder); }
@@ -78,24 +133,24 @@ namespace Common.EnterpriseService.Enterprise {
 
     public partial class 驾驶员Row : global::Common.TypedDataRow {
         internal 驾驶员Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
-        public int 驾驶员ID { get { return this.GetTyped<int>("驾驶员ID"); } set { this["驾驶员ID"] = value; } }
-        public bool Is驾驶员IDNull() { return this.IsNull("驾驶员ID"); }
-        public void Set驾驶员IDNull() { this["驾驶员ID"] = global::System.Convert.DBNull; }
+        public int 人员ID { get { return this.GetTyped<int>("人员ID"); } set { this["人员ID"] = value; } }
+        public bool Is人员IDNull() { return this.IsNull("人员ID"); }
+        public void Set人员IDNull() { this["人员ID"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
     public partial class 押运员DataTable : global::System.Data.TypedTableBase<押运员Row> {
         public 押运员DataTable() {
             this.TableName = "押运员";
-            this.Columns.Add(new global::System.Data.DataColumn("押运员ID", typeof(int)));
-            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["押运员ID"] };
+            this.Columns.Add(new global::System.Data.DataColumn("人员ID", typeof(int)));
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["人员ID"] };
         }
-        public global::System.Data.DataColumn 押运员IDColumn { get { return this.Columns["押运员ID"]; } }
+        public global::System.Data.DataColumn 人员IDColumn { get { return this.Columns["人员ID"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 押运员Row this[int index] { get { return ((押运员Row)(this.Rows[index])); } }
         public 押运员Row New押运员Row() { return ((押运员Row)(this.NewRow())); }
         public void Add押运员Row(押运员Row row) { this.Rows.Add(row); }
-        public 押运员Row FindBy押运员ID(int 押运员ID) { return ((押运员Row)(this.Rows.Find(new object[] { 押运员ID }))); }
+        public 押运员Row FindBy人员ID(int 人员ID) { return ((押运员Row)(this.Rows.Find(new object[] { 人员ID }))); }
         protected override global::System.Data.DataTable CreateInstance() { return new 押运员DataTable(); }
         protected override global::System.Type GetRowType() { return typeof(押运员Row); }
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 押运员Row(builder); }
@@ -103,9 +158,9 @@ namespace Common.EnterpriseService.Enterprise {
 
     public partial class 押运员Row : global::Common.TypedDataRow {
         internal 押运员Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
-        public int 押运员ID { get { return this.GetTyped<int>("押运员ID"); } set { this["押运员ID"] = value; } }
-        public bool Is押运员IDNull() { return this.IsNull("押运员ID"); }
-        public void Set押运员IDNull() { this["押运员ID"] = global::System.Convert.DBNull; }
+        public int 人员ID { get { return this.GetTyped<int>("人员ID"); } set { this["人员ID"] = value; } }
+        public bool Is人员IDNull() { return this.IsNull("人员ID"); }
+        public void Set人员IDNull() { this["人员ID"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -114,10 +169,22 @@ namespace Common.EnterpriseService.Enterprise {
             this.TableName = "关注车辆";
             this.Columns.Add(new global::System.Data.DataColumn("人员ID", typeof(int)));
             this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车牌号码", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("车牌颜色", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("姓名", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("是否车主", typeof(bool)));
+            this.Columns.Add(new global::System.Data.DataColumn("登记人", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("登记时间", typeof(System.DateTime)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["人员ID"], this.Columns["车辆ID"] };
         }
         public global::System.Data.DataColumn 人员IDColumn { get { return this.Columns["人员ID"]; } }
         public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 车牌号码Column { get { return this.Columns["车牌号码"]; } }
+        public global::System.Data.DataColumn 车牌颜色Column { get { return this.Columns["车牌颜色"]; } }
+        public global::System.Data.DataColumn 姓名Column { get { return this.Columns["姓名"]; } }
+        public global::System.Data.DataColumn 是否车主Column { get { return this.Columns["是否车主"]; } }
+        public global::System.Data.DataColumn 登记人Column { get { return this.Columns["登记人"]; } }
+        public global::System.Data.DataColumn 登记时间Column { get { return this.Columns["登记时间"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 关注车辆Row this[int index] { get { return ((关注车辆Row)(this.Rows[index])); } }
         public 关注车辆Row New关注车辆Row() { return ((关注车辆Row)(this.NewRow())); }
@@ -136,6 +203,24 @@ namespace Common.EnterpriseService.Enterprise {
         public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
         public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
         public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public string 车牌号码 { get { return this.GetTyped<string>("车牌号码"); } set { this["车牌号码"] = value; } }
+        public bool Is车牌号码Null() { return this.IsNull("车牌号码"); }
+        public void Set车牌号码Null() { this["车牌号码"] = global::System.Convert.DBNull; }
+        public string 车牌颜色 { get { return this.GetTyped<string>("车牌颜色"); } set { this["车牌颜色"] = value; } }
+        public bool Is车牌颜色Null() { return this.IsNull("车牌颜色"); }
+        public void Set车牌颜色Null() { this["车牌颜色"] = global::System.Convert.DBNull; }
+        public string 姓名 { get { return this.GetTyped<string>("姓名"); } set { this["姓名"] = value; } }
+        public bool Is姓名Null() { return this.IsNull("姓名"); }
+        public void Set姓名Null() { this["姓名"] = global::System.Convert.DBNull; }
+        public bool 是否车主 { get { return this.GetTyped<bool>("是否车主"); } set { this["是否车主"] = value; } }
+        public bool Is是否车主Null() { return this.IsNull("是否车主"); }
+        public void Set是否车主Null() { this["是否车主"] = global::System.Convert.DBNull; }
+        public string 登记人 { get { return this.GetTyped<string>("登记人"); } set { this["登记人"] = value; } }
+        public bool Is登记人Null() { return this.IsNull("登记人"); }
+        public void Set登记人Null() { this["登记人"] = global::System.Convert.DBNull; }
+        public System.DateTime 登记时间 { get { return this.GetTyped<System.DateTime>("登记时间"); } set { this["登记时间"] = value; } }
+        public bool Is登记时间Null() { return this.IsNull("登记时间"); }
+        public void Set登记时间Null() { this["登记时间"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -143,9 +228,17 @@ namespace Common.EnterpriseService.Enterprise {
         public 自定义参数DataTable() {
             this.TableName = "自定义参数";
             this.Columns.Add(new global::System.Data.DataColumn("自定义参数ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("运输公司ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("参数名称", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("参数值", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("序号", typeof(int)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["自定义参数ID"] };
         }
         public global::System.Data.DataColumn 自定义参数IDColumn { get { return this.Columns["自定义参数ID"]; } }
+        public global::System.Data.DataColumn 运输公司IDColumn { get { return this.Columns["运输公司ID"]; } }
+        public global::System.Data.DataColumn 参数名称Column { get { return this.Columns["参数名称"]; } }
+        public global::System.Data.DataColumn 参数值Column { get { return this.Columns["参数值"]; } }
+        public global::System.Data.DataColumn 序号Column { get { return this.Columns["序号"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 自定义参数Row this[int index] { get { return ((自定义参数Row)(this.Rows[index])); } }
         public 自定义参数Row New自定义参数Row() { return ((自定义参数Row)(this.NewRow())); }
@@ -161,6 +254,18 @@ namespace Common.EnterpriseService.Enterprise {
         public int 自定义参数ID { get { return this.GetTyped<int>("自定义参数ID"); } set { this["自定义参数ID"] = value; } }
         public bool Is自定义参数IDNull() { return this.IsNull("自定义参数ID"); }
         public void Set自定义参数IDNull() { this["自定义参数ID"] = global::System.Convert.DBNull; }
+        public int 运输公司ID { get { return this.GetTyped<int>("运输公司ID"); } set { this["运输公司ID"] = value; } }
+        public bool Is运输公司IDNull() { return this.IsNull("运输公司ID"); }
+        public void Set运输公司IDNull() { this["运输公司ID"] = global::System.Convert.DBNull; }
+        public string 参数名称 { get { return this.GetTyped<string>("参数名称"); } set { this["参数名称"] = value; } }
+        public bool Is参数名称Null() { return this.IsNull("参数名称"); }
+        public void Set参数名称Null() { this["参数名称"] = global::System.Convert.DBNull; }
+        public string 参数值 { get { return this.GetTyped<string>("参数值"); } set { this["参数值"] = value; } }
+        public bool Is参数值Null() { return this.IsNull("参数值"); }
+        public void Set参数值Null() { this["参数值"] = global::System.Convert.DBNull; }
+        public int 序号 { get { return this.GetTyped<int>("序号"); } set { this["序号"] = value; } }
+        public bool Is序号Null() { return this.IsNull("序号"); }
+        public void Set序号Null() { this["序号"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -168,9 +273,125 @@ namespace Common.EnterpriseService.Enterprise {
         public 车辆DataTable() {
             this.TableName = "车辆";
             this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("运输公司名称", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("联系方式", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("车牌号码", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("车牌颜色", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("道路运输证号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("核定载客", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆类别", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("核定载质量", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("准牵引质量", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("运输公司ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车牌登记日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("道路运输证发证日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("挂车车牌号码", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("挂车道路运输证号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("车主名称", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("档案号", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆类型", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("使用性质", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("厂牌型号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("车架号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("行驶证注册日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("行驶证检验有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("强制报废日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("总质量", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("经营范围", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("道路运输证年审日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("道路运输证年审有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("交强险保险公司", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("交强险有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("商业险保险公司", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("商业险有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("承运人责任险保险公司", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("承运人责任险有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("公路货物险保险公司", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("公路货物险有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("加盟人姓名", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("加盟人联系方式", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("加盟有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("经办人", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("罐体材质", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("罐检日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("罐检有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("容积1", typeof(decimal)));
+            this.Columns.Add(new global::System.Data.DataColumn("容积2", typeof(decimal)));
+            this.Columns.Add(new global::System.Data.DataColumn("容积3", typeof(decimal)));
+            this.Columns.Add(new global::System.Data.DataColumn("发动机号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("二级维护日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("下次二级维护日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("技术等级评定日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("技术等级评定有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("五年以上二次等级评定日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("五年以上二次等级评定有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("卫星定位装置类型", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("危险标志灯编号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("状态", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("修改人账号ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("修改人", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("修改时间", typeof(System.DateTime)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆ID"] };
         }
         public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 运输公司名称Column { get { return this.Columns["运输公司名称"]; } }
+        public global::System.Data.DataColumn 联系方式Column { get { return this.Columns["联系方式"]; } }
+        public global::System.Data.DataColumn 车牌号码Column { get { return this.Columns["车牌号码"]; } }
+        public global::System.Data.DataColumn 车牌颜色Column { get { return this.Columns["车牌颜色"]; } }
+        public global::System.Data.DataColumn 道路运输证号Column { get { return this.Columns["道路运输证号"]; } }
+        public global::System.Data.DataColumn 核定载客Column { get { return this.Columns["核定载客"]; } }
+        public global::System.Data.DataColumn 车辆类别Column { get { return this.Columns["车辆类别"]; } }
+        public global::System.Data.DataColumn 核定载质量Column { get { return this.Columns["核定载质量"]; } }
+        public global::System.Data.DataColumn 准牵引质量Column { get { return this.Columns["准牵引质量"]; } }
+        public global::System.Data.DataColumn 运输公司IDColumn { get { return this.Columns["运输公司ID"]; } }
+        public global::System.Data.DataColumn 车牌登记日期Column { get { return this.Columns["车牌登记日期"]; } }
+        public global::System.Data.DataColumn 道路运输证发证日期Column { get { return this.Columns["道路运输证发证日期"]; } }
+        public global::System.Data.DataColumn 挂车车牌号码Column { get { return this.Columns["挂车车牌号码"]; } }
+        public global::System.Data.DataColumn 挂车道路运输证号Column { get { return this.Columns["挂车道路运输证号"]; } }
+        public global::System.Data.DataColumn 车主名称Column { get { return this.Columns["车主名称"]; } }
+        public global::System.Data.DataColumn 档案号Column { get { return this.Columns["档案号"]; } }
+        public global::System.Data.DataColumn 车辆类型Column { get { return this.Columns["车辆类型"]; } }
+        public global::System.Data.DataColumn 使用性质Column { get { return this.Columns["使用性质"]; } }
+        public global::System.Data.DataColumn 厂牌型号Column { get { return this.Columns["厂牌型号"]; } }
+        public global::System.Data.DataColumn 车架号Column { get { return this.Columns["车架号"]; } }
+        public global::System.Data.DataColumn 行驶证注册日期Column { get { return this.Columns["行驶证注册日期"]; } }
+        public global::System.Data.DataColumn 行驶证检验有效期至Column { get { return this.Columns["行驶证检验有效期至"]; } }
+        public global::System.Data.DataColumn 强制报废日期Column { get { return this.Columns["强制报废日期"]; } }
+        public global::System.Data.DataColumn 总质量Column { get { return this.Columns["总质量"]; } }
+        public global::System.Data.DataColumn 经营范围Column { get { return this.Columns["经营范围"]; } }
+        public global::System.Data.DataColumn 道路运输证年审日期Column { get { return this.Columns["道路运输证年审日期"]; } }
+        public global::System.Data.DataColumn 道路运输证年审有效期至Column { get { return this.Columns["道路运输证年审有效期至"]; } }
+        public global::System.Data.DataColumn 交强险保险公司Column { get { return this.Columns["交强险保险公司"]; } }
+        public global::System.Data.DataColumn 交强险有效期至Column { get { return this.Columns["交强险有效期至"]; } }
+        public global::System.Data.DataColumn 商业险保险公司Column { get { return this.Columns["商业险保险公司"]; } }
+        public global::System.Data.DataColumn 商业险有效期至Column { get { return this.Columns["商业险有效期至"]; } }
+        public global::System.Data.DataColumn 承运人责任险保险公司Column { get { return this.Columns["承运人责任险保险公司"]; } }
+        public global::System.Data.DataColumn 承运人责任险有效期至Column { get { return this.Columns["承运人责任险有效期至"]; } }
+        public global::System.Data.DataColumn 公路货物险保险公司Column { get { return this.Columns["公路货物险保险公司"]; } }
+        public global::System.Data.DataColumn 公路货物险有效期至Column { get { return this.Columns["公路货物险有效期至"]; } }
+        public global::System.Data.DataColumn 加盟人姓名Column { get { return this.Columns["加盟人姓名"]; } }
+        public global::System.Data.DataColumn 加盟人联系方式Column { get { return this.Columns["加盟人联系方式"]; } }
+        public global::System.Data.DataColumn 加盟有效期至Column { get { return this.Columns["加盟有效期至"]; } }
+        public global::System.Data.DataColumn 经办人Column { get { return this.Columns["经办人"]; } }
+        public global::System.Data.DataColumn 罐体材质Column { get { return this.Columns["罐体材质"]; } }
+        public global::System.Data.DataColumn 罐检日期Column { get { return this.Columns["罐检日期"]; } }
+        public global::System.Data.DataColumn 罐检有效期至Column { get { return this.Columns["罐检有效期至"]; } }
+        public global::System.Data.DataColumn 容积1Column { get { return this.Columns["容积1"]; } }
+        public global::System.Data.DataColumn 容积2Column { get { return this.Columns["容积2"]; } }
+        public global::System.Data.DataColumn 容积3Column { get { return this.Columns["容积3"]; } }
+        public global::System.Data.DataColumn 发动机号Column { get { return this.Columns["发动机号"]; } }
+        public global::System.Data.DataColumn 二级维护日期Column { get { return this.Columns["二级维护日期"]; } }
+        public global::System.Data.DataColumn 下次二级维护日期Column { get { return this.Columns["下次二级维护日期"]; } }
+        public global::System.Data.DataColumn 技术等级评定日期Column { get { return this.Columns["技术等级评定日期"]; } }
+        public global::System.Data.DataColumn 技术等级评定有效期至Column { get { return this.Columns["技术等级评定有效期至"]; } }
+        public global::System.Data.DataColumn 五年以上二次等级评定日期Column { get { return this.Columns["五年以上二次等级评定日期"]; } }
+        public global::System.Data.DataColumn 五年以上二次等级评定有效期至Column { get { return this.Columns["五年以上二次等级评定有效期至"]; } }
+        public global::System.Data.DataColumn 卫星定位装置类型Column { get { return this.Columns["卫星定位装置类型"]; } }
+        public global::System.Data.DataColumn 危险标志灯编号Column { get { return this.Columns["危险标志灯编号"]; } }
+        public global::System.Data.DataColumn 状态Column { get { return this.Columns["状态"]; } }
+        public global::System.Data.DataColumn 修改人账号IDColumn { get { return this.Columns["修改人账号ID"]; } }
+        public global::System.Data.DataColumn 修改人Column { get { return this.Columns["修改人"]; } }
+        public global::System.Data.DataColumn 修改时间Column { get { return this.Columns["修改时间"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 车辆Row this[int index] { get { return ((车辆Row)(this.Rows[index])); } }
         public 车辆Row New车辆Row() { return ((车辆Row)(this.NewRow())); }
@@ -186,6 +407,180 @@ namespace Common.EnterpriseService.Enterprise {
         public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
         public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
         public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public string 运输公司名称 { get { return this.GetTyped<string>("运输公司名称"); } set { this["运输公司名称"] = value; } }
+        public bool Is运输公司名称Null() { return this.IsNull("运输公司名称"); }
+        public void Set运输公司名称Null() { this["运输公司名称"] = global::System.Convert.DBNull; }
+        public string 联系方式 { get { return this.GetTyped<string>("联系方式"); } set { this["联系方式"] = value; } }
+        public bool Is联系方式Null() { return this.IsNull("联系方式"); }
+        public void Set联系方式Null() { this["联系方式"] = global::System.Convert.DBNull; }
+        public string 车牌号码 { get { return this.GetTyped<string>("车牌号码"); } set { this["车牌号码"] = value; } }
+        public bool Is车牌号码Null() { return this.IsNull("车牌号码"); }
+        public void Set车牌号码Null() { this["车牌号码"] = global::System.Convert.DBNull; }
+        public string 车牌颜色 { get { return this.GetTyped<string>("车牌颜色"); } set { this["车牌颜色"] = value; } }
+        public bool Is车牌颜色Null() { return this.IsNull("车牌颜色"); }
+        public void Set车牌颜色Null() { this["车牌颜色"] = global::System.Convert.DBNull; }
+        public string 道路运输证号 { get { return this.GetTyped<string>("道路运输证号"); } set { this["道路运输证号"] = value; } }
+        public bool Is道路运输证号Null() { return this.IsNull("道路运输证号"); }
+        public void Set道路运输证号Null() { this["道路运输证号"] = global::System.Convert.DBNull; }
+        public int 核定载客 { get { return this.GetTyped<int>("核定载客"); } set { this["核定载客"] = value; } }
+        public bool Is核定载客Null() { return this.IsNull("核定载客"); }
+        public void Set核定载客Null() { this["核定载客"] = global::System.Convert.DBNull; }
+        public string 车辆类别 { get { return this.GetTyped<string>("车辆类别"); } set { this["车辆类别"] = value; } }
+        public bool Is车辆类别Null() { return this.IsNull("车辆类别"); }
+        public void Set车辆类别Null() { this["车辆类别"] = global::System.Convert.DBNull; }
+        public int 核定载质量 { get { return this.GetTyped<int>("核定载质量"); } set { this["核定载质量"] = value; } }
+        public bool Is核定载质量Null() { return this.IsNull("核定载质量"); }
+        public void Set核定载质量Null() { this["核定载质量"] = global::System.Convert.DBNull; }
+        public int 准牵引质量 { get { return this.GetTyped<int>("准牵引质量"); } set { this["准牵引质量"] = value; } }
+        public bool Is准牵引质量Null() { return this.IsNull("准牵引质量"); }
+        public void Set准牵引质量Null() { this["准牵引质量"] = global::System.Convert.DBNull; }
+        public int 运输公司ID { get { return this.GetTyped<int>("运输公司ID"); } set { this["运输公司ID"] = value; } }
+        public bool Is运输公司IDNull() { return this.IsNull("运输公司ID"); }
+        public void Set运输公司IDNull() { this["运输公司ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 车牌登记日期 { get { return this.GetTyped<System.DateTime>("车牌登记日期"); } set { this["车牌登记日期"] = value; } }
+        public bool Is车牌登记日期Null() { return this.IsNull("车牌登记日期"); }
+        public void Set车牌登记日期Null() { this["车牌登记日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 道路运输证发证日期 { get { return this.GetTyped<System.DateTime>("道路运输证发证日期"); } set { this["道路运输证发证日期"] = value; } }
+        public bool Is道路运输证发证日期Null() { return this.IsNull("道路运输证发证日期"); }
+        public void Set道路运输证发证日期Null() { this["道路运输证发证日期"] = global::System.Convert.DBNull; }
+        public string 挂车车牌号码 { get { return this.GetTyped<string>("挂车车牌号码"); } set { this["挂车车牌号码"] = value; } }
+        public bool Is挂车车牌号码Null() { return this.IsNull("挂车车牌号码"); }
+        public void Set挂车车牌号码Null() { this["挂车车牌号码"] = global::System.Convert.DBNull; }
+        public string 挂车道路运输证号 { get { return this.GetTyped<string>("挂车道路运输证号"); } set { this["挂车道路运输证号"] = value; } }
+        public bool Is挂车道路运输证号Null() { return this.IsNull("挂车道路运输证号"); }
+        public void Set挂车道路运输证号Null() { this["挂车道路运输证号"] = global::System.Convert.DBNull; }
+        public string 车主名称 { get { return this.GetTyped<string>("车主名称"); } set { this["车主名称"] = value; } }
+        public bool Is车主名称Null() { return this.IsNull("车主名称"); }
+        public void Set车主名称Null() { this["车主名称"] = global::System.Convert.DBNull; }
+        public int 档案号 { get { return this.GetTyped<int>("档案号"); } set { this["档案号"] = value; } }
+        public bool Is档案号Null() { return this.IsNull("档案号"); }
+        public void Set档案号Null() { this["档案号"] = global::System.Convert.DBNull; }
+        public string 车辆类型 { get { return this.GetTyped<string>("车辆类型"); } set { this["车辆类型"] = value; } }
+        public bool Is车辆类型Null() { return this.IsNull("车辆类型"); }
+        public void Set车辆类型Null() { this["车辆类型"] = global::System.Convert.DBNull; }
+        public string 使用性质 { get { return this.GetTyped<string>("使用性质"); } set { this["使用性质"] = value; } }
+        public bool Is使用性质Null() { return this.IsNull("使用性质"); }
+        public void Set使用性质Null() { this["使用性质"] = global::System.Convert.DBNull; }
+        public string 厂牌型号 { get { return this.GetTyped<string>("厂牌型号"); } set { this["厂牌型号"] = value; } }
+        public bool Is厂牌型号Null() { return this.IsNull("厂牌型号"); }
+        public void Set厂牌型号Null() { this["厂牌型号"] = global::System.Convert.DBNull; }
+        public string 车架号 { get { return this.GetTyped<string>("车架号"); } set { this["车架号"] = value; } }
+        public bool Is车架号Null() { return this.IsNull("车架号"); }
+        public void Set车架号Null() { this["车架号"] = global::System.Convert.DBNull; }
+        public System.DateTime 行驶证注册日期 { get { return this.GetTyped<System.DateTime>("行驶证注册日期"); } set { this["行驶证注册日期"] = value; } }
+        public bool Is行驶证注册日期Null() { return this.IsNull("行驶证注册日期"); }
+        public void Set行驶证注册日期Null() { this["行驶证注册日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 行驶证检验有效期至 { get { return this.GetTyped<System.DateTime>("行驶证检验有效期至"); } set { this["行驶证检验有效期至"] = value; } }
+        public bool Is行驶证检验有效期至Null() { return this.IsNull("行驶证检验有效期至"); }
+        public void Set行驶证检验有效期至Null() { this["行驶证检验有效期至"] = global::System.Convert.DBNull; }
+        public System.DateTime 强制报废日期 { get { return this.GetTyped<System.DateTime>("强制报废日期"); } set { this["强制报废日期"] = value; } }
+        public bool Is强制报废日期Null() { return this.IsNull("强制报废日期"); }
+        public void Set强制报废日期Null() { this["强制报废日期"] = global::System.Convert.DBNull; }
+        public int 总质量 { get { return this.GetTyped<int>("总质量"); } set { this["总质量"] = value; } }
+        public bool Is总质量Null() { return this.IsNull("总质量"); }
+        public void Set总质量Null() { this["总质量"] = global::System.Convert.DBNull; }
+        public string 经营范围 { get { return this.GetTyped<string>("经营范围"); } set { this["经营范围"] = value; } }
+        public bool Is经营范围Null() { return this.IsNull("经营范围"); }
+        public void Set经营范围Null() { this["经营范围"] = global::System.Convert.DBNull; }
+        public System.DateTime 道路运输证年审日期 { get { return this.GetTyped<System.DateTime>("道路运输证年审日期"); } set { this["道路运输证年审日期"] = value; } }
+        public bool Is道路运输证年审日期Null() { return this.IsNull("道路运输证年审日期"); }
+        public void Set道路运输证年审日期Null() { this["道路运输证年审日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 道路运输证年审有效期至 { get { return this.GetTyped<System.DateTime>("道路运输证年审有效期至"); } set { this["道路运输证年审有效期至"] = value; } }
+        public bool Is道路运输证年审有效期至Null() { return this.IsNull("道路运输证年审有效期至"); }
+        public void Set道路运输证年审有效期至Null() { this["道路运输证年审有效期至"] = global::System.Convert.DBNull; }
+        public string 交强险保险公司 { get { return this.GetTyped<string>("交强险保险公司"); } set { this["交强险保险公司"] = value; } }
+        public bool Is交强险保险公司Null() { return this.IsNull("交强险保险公司"); }
+        public void Set交强险保险公司Null() { this["交强险保险公司"] = global::System.Convert.DBNull; }
+        public System.DateTime 交强险有效期至 { get { return this.GetTyped<System.DateTime>("交强险有效期至"); } set { this["交强险有效期至"] = value; } }
+        public bool Is交强险有效期至Null() { return this.IsNull("交强险有效期至"); }
+        public void Set交强险有效期至Null() { this["交强险有效期至"] = global::System.Convert.DBNull; }
+        public string 商业险保险公司 { get { return this.GetTyped<string>("商业险保险公司"); } set { this["商业险保险公司"] = value; } }
+        public bool Is商业险保险公司Null() { return this.IsNull("商业险保险公司"); }
+        public void Set商业险保险公司Null() { this["商业险保险公司"] = global::System.Convert.DBNull; }
+        public System.DateTime 商业险有效期至 { get { return this.GetTyped<System.DateTime>("商业险有效期至"); } set { this["商业险有效期至"] = value; } }
+        public bool Is商业险有效期至Null() { return this.IsNull("商业险有效期至"); }
+        public void Set商业险有效期至Null() { this["商业险有效期至"] = global::System.Convert.DBNull; }
+        public string 承运人责任险保险公司 { get { return this.GetTyped<string>("承运人责任险保险公司"); } set { this["承运人责任险保险公司"] = value; } }
+        public bool Is承运人责任险保险公司Null() { return this.IsNull("承运人责任险保险公司"); }
+        public void Set承运人责任险保险公司Null() { this["承运人责任险保险公司"] = global::System.Convert.DBNull; }
+        public System.DateTime 承运人责任险有效期至 { get { return this.GetTyped<System.DateTime>("承运人责任险有效期至"); } set { this["承运人责任险有效期至"] = value; } }
+        public bool Is承运人责任险有效期至Null() { return this.IsNull("承运人责任险有效期至"); }
+        public void Set承运人责任险有效期至Null() { this["承运人责任险有效期至"] = global::System.Convert.DBNull; }
+        public string 公路货物险保险公司 { get { return this.GetTyped<string>("公路货物险保险公司"); } set { this["公路货物险保险公司"] = value; } }
+        public bool Is公路货物险保险公司Null() { return this.IsNull("公路货物险保险公司"); }
+        public void Set公路货物险保险公司Null() { this["公路货物险保险公司"] = global::System.Convert.DBNull; }
+        public System.DateTime 公路货物险有效期至 { get { return this.GetTyped<System.DateTime>("公路货物险有效期至"); } set { this["公路货物险有效期至"] = value; } }
+        public bool Is公路货物险有效期至Null() { return this.IsNull("公路货物险有效期至"); }
+        public void Set公路货物险有效期至Null() { this["公路货物险有效期至"] = global::System.Convert.DBNull; }
+        public string 加盟人姓名 { get { return this.GetTyped<string>("加盟人姓名"); } set { this["加盟人姓名"] = value; } }
+        public bool Is加盟人姓名Null() { return this.IsNull("加盟人姓名"); }
+        public void Set加盟人姓名Null() { this["加盟人姓名"] = global::System.Convert.DBNull; }
+        public string 加盟人联系方式 { get { return this.GetTyped<string>("加盟人联系方式"); } set { this["加盟人联系方式"] = value; } }
+        public bool Is加盟人联系方式Null() { return this.IsNull("加盟人联系方式"); }
+        public void Set加盟人联系方式Null() { this["加盟人联系方式"] = global::System.Convert.DBNull; }
+        public System.DateTime 加盟有效期至 { get { return this.GetTyped<System.DateTime>("加盟有效期至"); } set { this["加盟有效期至"] = value; } }
+        public bool Is加盟有效期至Null() { return this.IsNull("加盟有效期至"); }
+        public void Set加盟有效期至Null() { this["加盟有效期至"] = global::System.Convert.DBNull; }
+        public string 经办人 { get { return this.GetTyped<string>("经办人"); } set { this["经办人"] = value; } }
+        public bool Is经办人Null() { return this.IsNull("经办人"); }
+        public void Set经办人Null() { this["经办人"] = global::System.Convert.DBNull; }
+        public string 罐体材质 { get { return this.GetTyped<string>("罐体材质"); } set { this["罐体材质"] = value; } }
+        public bool Is罐体材质Null() { return this.IsNull("罐体材质"); }
+        public void Set罐体材质Null() { this["罐体材质"] = global::System.Convert.DBNull; }
+        public System.DateTime 罐检日期 { get { return this.GetTyped<System.DateTime>("罐检日期"); } set { this["罐检日期"] = value; } }
+        public bool Is罐检日期Null() { return this.IsNull("罐检日期"); }
+        public void Set罐检日期Null() { this["罐检日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 罐检有效期至 { get { return this.GetTyped<System.DateTime>("罐检有效期至"); } set { this["罐检有效期至"] = value; } }
+        public bool Is罐检有效期至Null() { return this.IsNull("罐检有效期至"); }
+        public void Set罐检有效期至Null() { this["罐检有效期至"] = global::System.Convert.DBNull; }
+        public decimal 容积1 { get { return this.GetTyped<decimal>("容积1"); } set { this["容积1"] = value; } }
+        public bool Is容积1Null() { return this.IsNull("容积1"); }
+        public void Set容积1Null() { this["容积1"] = global::System.Convert.DBNull; }
+        public decimal 容积2 { get { return this.GetTyped<decimal>("容积2"); } set { this["容积2"] = value; } }
+        public bool Is容积2Null() { return this.IsNull("容积2"); }
+        public void Set容积2Null() { this["容积2"] = global::System.Convert.DBNull; }
+        public decimal 容积3 { get { return this.GetTyped<decimal>("容积3"); } set { this["容积3"] = value; } }
+        public bool Is容积3Null() { return this.IsNull("容积3"); }
+        public void Set容积3Null() { this["容积3"] = global::System.Convert.DBNull; }
+        public string 发动机号 { get { return this.GetTyped<string>("发动机号"); } set { this["发动机号"] = value; } }
+        public bool Is发动机号Null() { return this.IsNull("发动机号"); }
+        public void Set发动机号Null() { this["发动机号"] = global::System.Convert.DBNull; }
+        public System.DateTime 二级维护日期 { get { return this.GetTyped<System.DateTime>("二级维护日期"); } set { this["二级维护日期"] = value; } }
+        public bool Is二级维护日期Null() { return this.IsNull("二级维护日期"); }
+        public void Set二级维护日期Null() { this["二级维护日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 下次二级维护日期 { get { return this.GetTyped<System.DateTime>("下次二级维护日期"); } set { this["下次二级维护日期"] = value; } }
+        public bool Is下次二级维护日期Null() { return this.IsNull("下次二级维护日期"); }
+        public void Set下次二级维护日期Null() { this["下次二级维护日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 技术等级评定日期 { get { return this.GetTyped<System.DateTime>("技术等级评定日期"); } set { this["技术等级评定日期"] = value; } }
+        public bool Is技术等级评定日期Null() { return this.IsNull("技术等级评定日期"); }
+        public void Set技术等级评定日期Null() { this["技术等级评定日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 技术等级评定有效期至 { get { return this.GetTyped<System.DateTime>("技术等级评定有效期至"); } set { this["技术等级评定有效期至"] = value; } }
+        public bool Is技术等级评定有效期至Null() { return this.IsNull("技术等级评定有效期至"); }
+        public void Set技术等级评定有效期至Null() { this["技术等级评定有效期至"] = global::System.Convert.DBNull; }
+        public System.DateTime 五年以上二次等级评定日期 { get { return this.GetTyped<System.DateTime>("五年以上二次等级评定日期"); } set { this["五年以上二次等级评定日期"] = value; } }
+        public bool Is五年以上二次等级评定日期Null() { return this.IsNull("五年以上二次等级评定日期"); }
+        public void Set五年以上二次等级评定日期Null() { this["五年以上二次等级评定日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 五年以上二次等级评定有效期至 { get { return this.GetTyped<System.DateTime>("五年以上二次等级评定有效期至"); } set { this["五年以上二次等级评定有效期至"] = value; } }
+        public bool Is五年以上二次等级评定有效期至Null() { return this.IsNull("五年以上二次等级评定有效期至"); }
+        public void Set五年以上二次等级评定有效期至Null() { this["五年以上二次等级评定有效期至"] = global::System.Convert.DBNull; }
+        public string 卫星定位装置类型 { get { return this.GetTyped<string>("卫星定位装置类型"); } set { this["卫星定位装置类型"] = value; } }
+        public bool Is卫星定位装置类型Null() { return this.IsNull("卫星定位装置类型"); }
+        public void Set卫星定位装置类型Null() { this["卫星定位装置类型"] = global::System.Convert.DBNull; }
+        public string 危险标志灯编号 { get { return this.GetTyped<string>("危险标志灯编号"); } set { this["危险标志灯编号"] = value; } }
+        public bool Is危险标志灯编号Null() { return this.IsNull("危险标志灯编号"); }
+        public void Set危险标志灯编号Null() { this["危险标志灯编号"] = global::System.Convert.DBNull; }
+        public string 状态 { get { return this.GetTyped<string>("状态"); } set { this["状态"] = value; } }
+        public bool Is状态Null() { return this.IsNull("状态"); }
+        public void Set状态Null() { this["状态"] = global::System.Convert.DBNull; }
+        public int 修改人账号ID { get { return this.GetTyped<int>("修改人账号ID"); } set { this["修改人账号ID"] = value; } }
+        public bool Is修改人账号IDNull() { return this.IsNull("修改人账号ID"); }
+        public void Set修改人账号IDNull() { this["修改人账号ID"] = global::System.Convert.DBNull; }
+        public string 修改人 { get { return this.GetTyped<string>("修改人"); } set { this["修改人"] = value; } }
+        public bool Is修改人Null() { return this.IsNull("修改人"); }
+        public void Set修改人Null() { this["修改人"] = global::System.Convert.DBNull; }
+        public System.DateTime 修改时间 { get { return this.GetTyped<System.DateTime>("修改时间"); } set { this["修改时间"] = value; } }
+        public bool Is修改时间Null() { return this.IsNull("修改时间"); }
+        public void Set修改时间Null() { this["修改时间"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -193,9 +588,15 @@ namespace Common.EnterpriseService.Enterprise {
         public 车辆技术参数DataTable() {
             this.TableName = "车辆技术参数";
             this.Columns.Add(new global::System.Data.DataColumn("车辆技术参数ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("VIN号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("发动机号码", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆技术参数ID"] };
         }
         public global::System.Data.DataColumn 车辆技术参数IDColumn { get { return this.Columns["车辆技术参数ID"]; } }
+        public global::System.Data.DataColumn VIN号Column { get { return this.Columns["VIN号"]; } }
+        public global::System.Data.DataColumn 发动机号码Column { get { return this.Columns["发动机号码"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 车辆技术参数Row this[int index] { get { return ((车辆技术参数Row)(this.Rows[index])); } }
         public 车辆技术参数Row New车辆技术参数Row() { return ((车辆技术参数Row)(this.NewRow())); }
@@ -211,6 +612,15 @@ namespace Common.EnterpriseService.Enterprise {
         public int 车辆技术参数ID { get { return this.GetTyped<int>("车辆技术参数ID"); } set { this["车辆技术参数ID"] = value; } }
         public bool Is车辆技术参数IDNull() { return this.IsNull("车辆技术参数ID"); }
         public void Set车辆技术参数IDNull() { this["车辆技术参数ID"] = global::System.Convert.DBNull; }
+        public string VIN号 { get { return this.GetTyped<string>("VIN号"); } set { this["VIN号"] = value; } }
+        public bool IsVIN号Null() { return this.IsNull("VIN号"); }
+        public void SetVIN号Null() { this["VIN号"] = global::System.Convert.DBNull; }
+        public string 发动机号码 { get { return this.GetTyped<string>("发动机号码"); } set { this["发动机号码"] = value; } }
+        public bool Is发动机号码Null() { return this.IsNull("发动机号码"); }
+        public void Set发动机号码Null() { this["发动机号码"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]

@@ -131,6 +131,9 @@ namespace Common.SysAdminService {
     public enum 附件类型 {
         
         /// <remarks/>
+        _95995,
+        
+        /// <remarks/>
         驾驶员,
         
         /// <remarks/>
@@ -179,5 +182,18 @@ namespace Common.SysAdminService {
         
         /// <remarks/>
         客运站安全例检车辆信息管理,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3607.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum 常规状态 {
+        
+        /// <remarks/>
+        有效,
+        
+        /// <remarks/>
+        无效,
     }
 }

@@ -1,0 +1,11 @@
+// SKELETON: compiles only; the issue that owns this class replaces it with the real one.
+using System.Windows.Forms;
+
+namespace FENREREN
+{
+    public class ucShowUser : Common.BaseUserControl
+    {
+        public void ShowData(Common.EnterpriseService.Enterprise.人员Row dr人员) { }
+
+    }
+}
