@@ -14,7 +14,8 @@ namespace Tests
     /// </summary>
     public sealed class ServerFixture : IDisposable
     {
-        public const int Port = 18090;
+        /// <summary>A free port of this machine, so that test runs side by side do not meet.</summary>
+        public static readonly int Port = FreePort();
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "fenreren-tests-" + Guid.NewGuid().ToString("N"));
         private readonly Server server;
 
@@ -39,6 +40,15 @@ namespace Tests
             Assert.Equal("OK", CommonClass._BnsSysAdmin.Login(loginName, password));
             CommonClass._currentLogin.Clear();
             CommonClass._currentLogin.Merge(CommonClass._BnsSysAdmin.GetCurrentLogin());
+        }
+
+        private static int FreePort()
+        {
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         public void Dispose()

@@ -5,7 +5,7 @@ using Common.EnterpriseService.Enterprise;
 
 namespace EnterpriseServer.Services
 {
-    public class EnterpriseService
+    public partial class EnterpriseService
     {
         private readonly Server server;
 

@@ -6,7 +6,7 @@ using Common.SysAdminService.SysAdmin;
 
 namespace EnterpriseServer.Services
 {
-    public class SysAdminService
+    public partial class SysAdminService
     {
         private readonly Server server;
 
