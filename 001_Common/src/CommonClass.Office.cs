@@ -3,7 +3,6 @@ namespace Common
 {
     public static partial class CommonClass
     {
-        public static void PrintWord(string strTemplate, string[] arrData) { }
         public static void ImportFromExcel(string strFileName, int iStartRow, System.Data.DataTable dt) { }
         public static void ExportRowsToExcel(System.Data.DataTable dt, string strFileName) { }
     }

@@ -285,7 +285,7 @@ CREATE TABLE 客运站安全例检车辆 (
   客运站名称 TEXT
 );
 CREATE TABLE 客车安全例检合格单 (
-  客车安全例检合格单ID INTEGER PRIMARY KEY,
+  客车安全例检合格单ID INTEGER,
   编号 TEXT,
   检查合格时间 DATETIME,
   修改人账号ID INTEGER,
@@ -296,7 +296,10 @@ CREATE TABLE 客车安全例检合格单 (
   客车安全例检报告单ID INTEGER,
   登记人账号ID INTEGER,
   登记人 TEXT,
-  登记时间 DATETIME
+  登记时间 DATETIME,
+  -- One certificate per check report: FrmEditVclSafetyCase makes a new one without its ID and finds
+  -- it by its report; the server gives 客车安全例检合格单ID (Services/PassengerStationService.cs).
+  PRIMARY KEY (客车安全例检报告单ID)
 );
 
 -- namespace: Common.PlatformService.Platform -> 001_Common/src/PlatformService/Platform.Designer.cs

@@ -179,7 +179,7 @@ namespace Common.PassengerStationService.PassengerStation {
             this.Columns.Add(new global::System.Data.DataColumn("登记人账号ID", typeof(int)));
             this.Columns.Add(new global::System.Data.DataColumn("登记人", typeof(string)));
             this.Columns.Add(new global::System.Data.DataColumn("登记时间", typeof(System.DateTime)));
-            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["客车安全例检合格单ID"] };
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["客车安全例检报告单ID"] };
         }
         public global::System.Data.DataColumn 客车安全例检合格单IDColumn { get { return this.Columns["客车安全例检合格单ID"]; } }
         public global::System.Data.DataColumn 编号Column { get { return this.Columns["编号"]; } }
@@ -197,7 +197,7 @@ namespace Common.PassengerStationService.PassengerStation {
         public 客车安全例检合格单Row this[int index] { get { return ((客车安全例检合格单Row)(this.Rows[index])); } }
         public 客车安全例检合格单Row New客车安全例检合格单Row() { return ((客车安全例检合格单Row)(this.NewRow())); }
         public void Add客车安全例检合格单Row(客车安全例检合格单Row row) { this.Rows.Add(row); }
-        public 客车安全例检合格单Row FindBy客车安全例检合格单ID(int 客车安全例检合格单ID) { return ((客车安全例检合格单Row)(this.Rows.Find(new object[] { 客车安全例检合格单ID }))); }
+        public 客车安全例检合格单Row FindBy客车安全例检报告单ID(int 客车安全例检报告单ID) { return ((客车安全例检合格单Row)(this.Rows.Find(new object[] { 客车安全例检报告单ID }))); }
         protected override global::System.Data.DataTable CreateInstance() { return new 客车安全例检合格单DataTable(); }
         protected override global::System.Type GetRowType() { return typeof(客车安全例检合格单Row); }
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 客车安全例检合格单Row(builder); }
