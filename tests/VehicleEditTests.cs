@@ -167,28 +167,25 @@ namespace Tests
         }
 
         [Fact]
-        public void APhotoTakenWithTheDocumentCameraShowsAgainWhenReopened()
+        public void APhotoTakenInTheVehicleDialogShowsAgainWhenTheVehicleIsReopened()
         {
             DocumentCamera.Camera.ImageFile = Path.Combine(server.Folder, "still.png");
             using (Bitmap still = new Bitmap(37, 23))
                 still.Save(DocumentCamera.Camera.ImageFile, System.Drawing.Imaging.ImageFormat.Png);
-            int id = CommonClass._BnsSysAdmin.GetNextID("人员");
-
-            ucSingleAttachment attachment = new ucSingleAttachment();
-            attachment.InitControls(Common.SysAdminService.附件类型.驾驶员, id);
-            attachment.OpenSecondCam();
-            attachment.ShowData();
-            Assert.Null(Ui.Field<PictureBox>(attachment, "pictureBox1").Image);
-            using (Ui ui = new Ui())
+            车辆DataTable dt = new 车辆DataTable();
+            FrmEditVehicle frm = new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) };
+            int id = frm.dr车辆.车辆ID;
+            Run(frm, "ucEditVehicle1", uc =>
             {
+                ucSingleAttachment attachment = Ui.Field<ucSingleAttachment>(frm, "ucSingleAttachment1");
+                Assert.Null(Ui.Field<PictureBox>(attachment, "pictureBox1").Image);
                 Ui.Click(attachment, "btn拍照_Click");
-                Assert.Empty(ui.Messages);
-            }
-
-            ucSingleAttachment reopened = new ucSingleAttachment();
-            reopened.InitControls(Common.SysAdminService.附件类型.驾驶员, id);
-            reopened.ShowData();
-            Assert.Equal(new Size(37, 23), Ui.Field<PictureBox>(reopened, "pictureBox1").Image.Size);
+            }, false);
+            Image shown = null;
+            FrmEditVehicle reopened = new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) };
+            reopened.dr车辆.车辆ID = id;
+            Run(reopened, "ucEditVehicle1", uc => shown = Ui.Field<PictureBox>(Ui.Field<ucSingleAttachment>(reopened, "ucSingleAttachment1"), "pictureBox1").Image, false);
+            Assert.Equal(new Size(37, 23), shown.Size);
         }
     }
 }

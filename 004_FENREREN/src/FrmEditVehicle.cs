@@ -18,6 +18,7 @@ namespace FENREREN
         /// <summary>查看 shows the vehicle read-only; the other values allow saving.</summary>
         public 运输公司车辆业务 BusinessType;
         private ucEditVehicle ucEditVehicle1;
+        private ucSingleAttachment ucSingleAttachment1;
         private ToolStrip toolStrip1;
         private ToolStripButton btnClose;
         private ToolStripButton btnOK;
@@ -32,9 +33,13 @@ namespace FENREREN
         {
             ucEditVehicle1.InitControls();
             ucEditVehicle1.ShowData(dr车辆);
+            ucSingleAttachment1.InitControls(Common.SysAdminService.附件类型.车辆照片, dr车辆.车辆ID);
+            ucSingleAttachment1.OpenSecondCam();
+            ucSingleAttachment1.ShowData();
             if (BusinessType == 运输公司车辆业务.查看)
             {
                 CommonClass.SetControlsEnabledMode(ucEditVehicle1, false);
+                ucSingleAttachment1.Enabled = false;
                 btnOK.Visible = false;
             }
         }
@@ -100,6 +105,7 @@ namespace FENREREN
             btnClose = new ToolStripButton();
             btnOK = new ToolStripButton();
             ucEditVehicle1 = new ucEditVehicle();
+            ucSingleAttachment1 = new ucSingleAttachment();
             toolStrip1.SuspendLayout();
             SuspendLayout();
             toolStrip1.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
@@ -113,7 +119,7 @@ namespace FENREREN
             toolStrip1.Location = new System.Drawing.Point(0, 0);
             toolStrip1.Name = "toolStrip1";
             toolStrip1.Padding = new Padding(0, 0, 2, 0);
-            toolStrip1.Size = new System.Drawing.Size(941, 39);
+            toolStrip1.Size = new System.Drawing.Size(1351, 39);
             toolStrip1.TabIndex = 1;
             toolStrip1.Text = "toolStrip1";
             btnClose.Alignment = ToolStripItemAlignment.Right;
@@ -139,7 +145,15 @@ namespace FENREREN
             ucEditVehicle1.TabIndex = 0;
             AutoScaleDimensions = new System.Drawing.SizeF(10f, 21f);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new System.Drawing.Size(941, 741);
+            ClientSize = new System.Drawing.Size(1351, 741);
+            ucSingleAttachment1.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point, 134);
+            ucSingleAttachment1.Location = new System.Drawing.Point(938, 43);
+            ucSingleAttachment1.Margin = new Padding(5);
+            ucSingleAttachment1.Name = "ucSingleAttachment1";
+            ucSingleAttachment1.Size = new System.Drawing.Size(397, 407);
+            ucSingleAttachment1.TabIndex = 2;
+            Controls.Add(ucSingleAttachment1);
             Controls.Add(ucEditVehicle1);
             Controls.Add(toolStrip1);
             Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,

@@ -140,6 +140,9 @@ namespace Common.SysAdminService {
         维修车辆照片,
         
         /// <remarks/>
+        车辆照片,
+        
+        /// <remarks/>
         客运站安全例检车辆,
     }
     
