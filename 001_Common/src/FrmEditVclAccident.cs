@@ -1,11 +1,18 @@
-// SKELETON: compiles only; the issue that owns this class replaces it with the real one.
-using System.Windows.Forms;
+using Common.EnterpriseService.Enterprise;
 
 namespace Common
 {
-    public class FrmEditVclAccident : System.Windows.Forms.Form
+    /// <summary>
+    /// 车辆机损事故登记：所选车辆的《车辆机损事故登记表》记录（查询、新增、修改、删除见 Common.FrmEditVclRecords）。
+    /// </summary>
+    public class FrmEditVclAccident : Common.FrmEditVclRecords
     {
-        public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
-
+        public FrmEditVclAccident()
+            : base(querys => CommonClass._BnsEnterprise.GetVehicleAccidentsByConditions(querys),
+                   dt => CommonClass._BnsEnterprise.SaveVehicleAccidents((车辆机损事故登记表DataTable)dt),
+                   "事故日期", "事故地点", "事故经过")
+        {
+            Name = "FrmEditVclAccident";
+        }
     }
 }

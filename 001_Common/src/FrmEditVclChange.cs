@@ -1,11 +1,18 @@
-// SKELETON: compiles only; the issue that owns this class replaces it with the real one.
-using System.Windows.Forms;
+using Common.EnterpriseService.Enterprise;
 
 namespace Common
 {
-    public class FrmEditVclChange : System.Windows.Forms.Form
+    /// <summary>
+    /// 车辆变更登记：所选车辆的《车辆变更登记表》记录（查询、新增、修改、删除见 Common.FrmEditVclRecords）。
+    /// </summary>
+    public class FrmEditVclChange : Common.FrmEditVclRecords
     {
-        public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
-
+        public FrmEditVclChange()
+            : base(querys => CommonClass._BnsEnterprise.GetVehicleChangesByConditions(querys),
+                   dt => CommonClass._BnsEnterprise.SaveVehicleChanges((车辆变更登记表DataTable)dt),
+                   "变更日期", "变更内容")
+        {
+            Name = "FrmEditVclChange";
+        }
     }
 }

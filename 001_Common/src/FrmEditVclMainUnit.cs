@@ -1,11 +1,18 @@
-// SKELETON: compiles only; the issue that owns this class replaces it with the real one.
-using System.Windows.Forms;
+using Common.EnterpriseService.Enterprise;
 
 namespace Common
 {
-    public class FrmEditVclMainUnit : System.Windows.Forms.Form
+    /// <summary>
+    /// 车辆主要部件更换登记：所选车辆的《车辆主要部件更换登记表》记录（查询、新增、修改、删除见 Common.FrmEditVclRecords）。
+    /// </summary>
+    public class FrmEditVclMainUnit : Common.FrmEditVclRecords
     {
-        public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
-
+        public FrmEditVclMainUnit()
+            : base(querys => CommonClass._BnsEnterprise.GetVehicleMainUnitsByConditions(querys),
+                   dt => CommonClass._BnsEnterprise.SaveVehicleMainUnits((车辆主要部件更换登记表DataTable)dt),
+                   "更换日期", "部件名称", "更换原因")
+        {
+            Name = "FrmEditVclMainUnit";
+        }
     }
 }

@@ -1,11 +1,18 @@
-// SKELETON: compiles only; the issue that owns this class replaces it with the real one.
-using System.Windows.Forms;
+using Common.EnterpriseService.Enterprise;
 
 namespace Common
 {
-    public class FrmEditVclMileAge : System.Windows.Forms.Form
+    /// <summary>
+    /// 车辆行驶里程登记：所选车辆的《车辆行驶里程登记表》记录（查询、新增、修改、删除见 Common.FrmEditVclRecords）。
+    /// </summary>
+    public class FrmEditVclMileAge : Common.FrmEditVclRecords
     {
-        public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
-
+        public FrmEditVclMileAge()
+            : base(querys => CommonClass._BnsEnterprise.GetVehicleMileAgesByConditions(querys),
+                   dt => CommonClass._BnsEnterprise.SaveVehicleMileAges((车辆行驶里程登记表DataTable)dt),
+                   "登记日期", "行驶里程")
+        {
+            Name = "FrmEditVclMileAge";
+        }
     }
 }

@@ -1,11 +1,18 @@
-// SKELETON: compiles only; the issue that owns this class replaces it with the real one.
-using System.Windows.Forms;
+using Common.EnterpriseService.Enterprise;
 
 namespace Common
 {
-    public class FrmEditVclVolumeIdentify : System.Windows.Forms.Form
+    /// <summary>
+    /// 车辆罐体容积鉴定登记：所选车辆的《车辆罐车容积鉴定》记录（查询、新增、修改、删除见 Common.FrmEditVclRecords）。
+    /// </summary>
+    public class FrmEditVclVolumeIdentify : Common.FrmEditVclRecords
     {
-        public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
-
+        public FrmEditVclVolumeIdentify()
+            : base(querys => CommonClass._BnsEnterprise.GetVehicleVolumeIdentificationsByConditions(querys),
+                   dt => CommonClass._BnsEnterprise.SaveVehicleVolumeIdentifications((车辆罐车容积鉴定DataTable)dt),
+                   "鉴定日期", "鉴定容积", "有效期至")
+        {
+            Name = "FrmEditVclVolumeIdentify";
+        }
     }
 }

@@ -1,11 +1,19 @@
-// SKELETON: compiles only; the issue that owns this class replaces it with the real one.
-using System.Windows.Forms;
+using Common;
+using Common.EnterpriseService.Enterprise;
 
 namespace FENREREN
 {
-    public class FrmEditVclSelfCheck : System.Windows.Forms.Form
+    /// <summary>
+    /// 车辆自检自查登记：所选车辆的《车辆自检自查》记录（查询、新增、修改、删除见 Common.FrmEditVclRecords）。
+    /// </summary>
+    public class FrmEditVclSelfCheck : Common.FrmEditVclRecords
     {
-        public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
-
+        public FrmEditVclSelfCheck()
+            : base(querys => CommonClass._BnsEnterprise.GetVehicleSelfChecksByConditions(querys),
+                   dt => CommonClass._BnsEnterprise.SaveVehicleSelfChecks((车辆自检自查DataTable)dt),
+                   "自查日期", "自查结果", "下次自查日期")
+        {
+            Name = "FrmEditVclSelfCheck";
+        }
     }
 }

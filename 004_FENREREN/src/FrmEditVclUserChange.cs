@@ -1,11 +1,19 @@
-// SKELETON: compiles only; the issue that owns this class replaces it with the real one.
-using System.Windows.Forms;
+using Common;
+using Common.EnterpriseService.Enterprise;
 
 namespace FENREREN
 {
-    public class FrmEditVclUserChange : System.Windows.Forms.Form
+    /// <summary>
+    /// 车辆从业人员变更登记：所选车辆的《车辆人员变更》记录（查询、新增、修改、删除见 Common.FrmEditVclRecords）。
+    /// </summary>
+    public class FrmEditVclUserChange : Common.FrmEditVclRecords
     {
-        public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
-
+        public FrmEditVclUserChange()
+            : base(querys => CommonClass._BnsEnterprise.GetVehicleUserChangesByConditions(querys),
+                   dt => CommonClass._BnsEnterprise.SaveVehicleUserChanges((车辆人员变更DataTable)dt),
+                   "变更日期", "原人员", "新人员")
+        {
+            Name = "FrmEditVclUserChange";
+        }
     }
 }

@@ -191,13 +191,66 @@ CREATE TABLE 车辆保险理赔 (
   车辆保险理赔ID INTEGER PRIMARY KEY
 );
 CREATE TABLE 车辆变更登记表 (
-  车辆变更登记表ID INTEGER PRIMARY KEY
+  车辆变更登记表ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  变更日期 DATETIME,
+  变更内容 TEXT
 );
 CREATE TABLE 车辆机损事故登记表 (
-  车辆机损事故登记表ID INTEGER PRIMARY KEY
+  车辆机损事故登记表ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  事故日期 DATETIME,
+  事故地点 TEXT,
+  事故经过 TEXT
 );
 CREATE TABLE 车辆行驶里程登记表 (
-  车辆行驶里程登记表ID INTEGER PRIMARY KEY
+  车辆行驶里程登记表ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  登记日期 DATETIME,
+  行驶里程 DECIMAL
+);
+-- The records of a vehicle that the vehicle list's record dialogs (Common.FrmEditVclRecords) keep.
+CREATE TABLE 车辆主要部件更换登记表 (
+  车辆主要部件更换登记表ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  更换日期 DATETIME,
+  部件名称 TEXT,
+  更换原因 TEXT
+);
+CREATE TABLE 车辆罐车容积鉴定 (
+  车辆罐车容积鉴定ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  鉴定日期 DATETIME,
+  鉴定容积 DECIMAL,
+  有效期至 DATETIME
+);
+CREATE TABLE 车辆合同 (
+  车辆合同ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  合同编号 TEXT,
+  签订日期 DATETIME,
+  有效期至 DATETIME
+);
+CREATE TABLE 车辆违章 (
+  车辆违章ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  违章日期 DATETIME,
+  违章地点 TEXT,
+  违章行为 TEXT
+);
+CREATE TABLE 车辆自检自查 (
+  车辆自检自查ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  自查日期 DATETIME,
+  自查结果 TEXT,
+  下次自查日期 DATETIME
+);
+CREATE TABLE 车辆人员变更 (
+  车辆人员变更ID INTEGER PRIMARY KEY,
+  车辆ID INTEGER,
+  变更日期 DATETIME,
+  原人员 TEXT,
+  新人员 TEXT
 );
 
 -- namespace: Common.RepairService.Repair -> 001_Common/src/RepairService/Repair.Designer.cs

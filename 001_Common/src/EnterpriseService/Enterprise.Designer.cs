@@ -678,9 +678,15 @@ namespace Common.EnterpriseService.Enterprise {
         public 车辆变更登记表DataTable() {
             this.TableName = "车辆变更登记表";
             this.Columns.Add(new global::System.Data.DataColumn("车辆变更登记表ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("变更日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("变更内容", typeof(string)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆变更登记表ID"] };
         }
         public global::System.Data.DataColumn 车辆变更登记表IDColumn { get { return this.Columns["车辆变更登记表ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 变更日期Column { get { return this.Columns["变更日期"]; } }
+        public global::System.Data.DataColumn 变更内容Column { get { return this.Columns["变更内容"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 车辆变更登记表Row this[int index] { get { return ((车辆变更登记表Row)(this.Rows[index])); } }
         public 车辆变更登记表Row New车辆变更登记表Row() { return ((车辆变更登记表Row)(this.NewRow())); }
@@ -696,6 +702,15 @@ namespace Common.EnterpriseService.Enterprise {
         public int 车辆变更登记表ID { get { return this.GetTyped<int>("车辆变更登记表ID"); } set { this["车辆变更登记表ID"] = value; } }
         public bool Is车辆变更登记表IDNull() { return this.IsNull("车辆变更登记表ID"); }
         public void Set车辆变更登记表IDNull() { this["车辆变更登记表ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 变更日期 { get { return this.GetTyped<System.DateTime>("变更日期"); } set { this["变更日期"] = value; } }
+        public bool Is变更日期Null() { return this.IsNull("变更日期"); }
+        public void Set变更日期Null() { this["变更日期"] = global::System.Convert.DBNull; }
+        public string 变更内容 { get { return this.GetTyped<string>("变更内容"); } set { this["变更内容"] = value; } }
+        public bool Is变更内容Null() { return this.IsNull("变更内容"); }
+        public void Set变更内容Null() { this["变更内容"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -703,9 +718,17 @@ namespace Common.EnterpriseService.Enterprise {
         public 车辆机损事故登记表DataTable() {
             this.TableName = "车辆机损事故登记表";
             this.Columns.Add(new global::System.Data.DataColumn("车辆机损事故登记表ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("事故日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("事故地点", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("事故经过", typeof(string)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆机损事故登记表ID"] };
         }
         public global::System.Data.DataColumn 车辆机损事故登记表IDColumn { get { return this.Columns["车辆机损事故登记表ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 事故日期Column { get { return this.Columns["事故日期"]; } }
+        public global::System.Data.DataColumn 事故地点Column { get { return this.Columns["事故地点"]; } }
+        public global::System.Data.DataColumn 事故经过Column { get { return this.Columns["事故经过"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 车辆机损事故登记表Row this[int index] { get { return ((车辆机损事故登记表Row)(this.Rows[index])); } }
         public 车辆机损事故登记表Row New车辆机损事故登记表Row() { return ((车辆机损事故登记表Row)(this.NewRow())); }
@@ -721,6 +744,18 @@ namespace Common.EnterpriseService.Enterprise {
         public int 车辆机损事故登记表ID { get { return this.GetTyped<int>("车辆机损事故登记表ID"); } set { this["车辆机损事故登记表ID"] = value; } }
         public bool Is车辆机损事故登记表IDNull() { return this.IsNull("车辆机损事故登记表ID"); }
         public void Set车辆机损事故登记表IDNull() { this["车辆机损事故登记表ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 事故日期 { get { return this.GetTyped<System.DateTime>("事故日期"); } set { this["事故日期"] = value; } }
+        public bool Is事故日期Null() { return this.IsNull("事故日期"); }
+        public void Set事故日期Null() { this["事故日期"] = global::System.Convert.DBNull; }
+        public string 事故地点 { get { return this.GetTyped<string>("事故地点"); } set { this["事故地点"] = value; } }
+        public bool Is事故地点Null() { return this.IsNull("事故地点"); }
+        public void Set事故地点Null() { this["事故地点"] = global::System.Convert.DBNull; }
+        public string 事故经过 { get { return this.GetTyped<string>("事故经过"); } set { this["事故经过"] = value; } }
+        public bool Is事故经过Null() { return this.IsNull("事故经过"); }
+        public void Set事故经过Null() { this["事故经过"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -728,9 +763,15 @@ namespace Common.EnterpriseService.Enterprise {
         public 车辆行驶里程登记表DataTable() {
             this.TableName = "车辆行驶里程登记表";
             this.Columns.Add(new global::System.Data.DataColumn("车辆行驶里程登记表ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("登记日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("行驶里程", typeof(decimal)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆行驶里程登记表ID"] };
         }
         public global::System.Data.DataColumn 车辆行驶里程登记表IDColumn { get { return this.Columns["车辆行驶里程登记表ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 登记日期Column { get { return this.Columns["登记日期"]; } }
+        public global::System.Data.DataColumn 行驶里程Column { get { return this.Columns["行驶里程"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 车辆行驶里程登记表Row this[int index] { get { return ((车辆行驶里程登记表Row)(this.Rows[index])); } }
         public 车辆行驶里程登记表Row New车辆行驶里程登记表Row() { return ((车辆行驶里程登记表Row)(this.NewRow())); }
@@ -746,6 +787,285 @@ namespace Common.EnterpriseService.Enterprise {
         public int 车辆行驶里程登记表ID { get { return this.GetTyped<int>("车辆行驶里程登记表ID"); } set { this["车辆行驶里程登记表ID"] = value; } }
         public bool Is车辆行驶里程登记表IDNull() { return this.IsNull("车辆行驶里程登记表ID"); }
         public void Set车辆行驶里程登记表IDNull() { this["车辆行驶里程登记表ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 登记日期 { get { return this.GetTyped<System.DateTime>("登记日期"); } set { this["登记日期"] = value; } }
+        public bool Is登记日期Null() { return this.IsNull("登记日期"); }
+        public void Set登记日期Null() { this["登记日期"] = global::System.Convert.DBNull; }
+        public decimal 行驶里程 { get { return this.GetTyped<decimal>("行驶里程"); } set { this["行驶里程"] = value; } }
+        public bool Is行驶里程Null() { return this.IsNull("行驶里程"); }
+        public void Set行驶里程Null() { this["行驶里程"] = global::System.Convert.DBNull; }
+    }
+
+    [System.Serializable()]
+    public partial class 车辆主要部件更换登记表DataTable : global::System.Data.TypedTableBase<车辆主要部件更换登记表Row> {
+        public 车辆主要部件更换登记表DataTable() {
+            this.TableName = "车辆主要部件更换登记表";
+            this.Columns.Add(new global::System.Data.DataColumn("车辆主要部件更换登记表ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("更换日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("部件名称", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("更换原因", typeof(string)));
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆主要部件更换登记表ID"] };
+        }
+        public global::System.Data.DataColumn 车辆主要部件更换登记表IDColumn { get { return this.Columns["车辆主要部件更换登记表ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 更换日期Column { get { return this.Columns["更换日期"]; } }
+        public global::System.Data.DataColumn 部件名称Column { get { return this.Columns["部件名称"]; } }
+        public global::System.Data.DataColumn 更换原因Column { get { return this.Columns["更换原因"]; } }
+        public int Count { get { return this.Rows.Count; } }
+        public 车辆主要部件更换登记表Row this[int index] { get { return ((车辆主要部件更换登记表Row)(this.Rows[index])); } }
+        public 车辆主要部件更换登记表Row New车辆主要部件更换登记表Row() { return ((车辆主要部件更换登记表Row)(this.NewRow())); }
+        public void Add车辆主要部件更换登记表Row(车辆主要部件更换登记表Row row) { this.Rows.Add(row); }
+        public 车辆主要部件更换登记表Row FindBy车辆主要部件更换登记表ID(int 车辆主要部件更换登记表ID) { return ((车辆主要部件更换登记表Row)(this.Rows.Find(new object[] { 车辆主要部件更换登记表ID }))); }
+        protected override global::System.Data.DataTable CreateInstance() { return new 车辆主要部件更换登记表DataTable(); }
+        protected override global::System.Type GetRowType() { return typeof(车辆主要部件更换登记表Row); }
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 车辆主要部件更换登记表Row(builder); }
+    }
+
+    public partial class 车辆主要部件更换登记表Row : global::Common.TypedDataRow {
+        internal 车辆主要部件更换登记表Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public int 车辆主要部件更换登记表ID { get { return this.GetTyped<int>("车辆主要部件更换登记表ID"); } set { this["车辆主要部件更换登记表ID"] = value; } }
+        public bool Is车辆主要部件更换登记表IDNull() { return this.IsNull("车辆主要部件更换登记表ID"); }
+        public void Set车辆主要部件更换登记表IDNull() { this["车辆主要部件更换登记表ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 更换日期 { get { return this.GetTyped<System.DateTime>("更换日期"); } set { this["更换日期"] = value; } }
+        public bool Is更换日期Null() { return this.IsNull("更换日期"); }
+        public void Set更换日期Null() { this["更换日期"] = global::System.Convert.DBNull; }
+        public string 部件名称 { get { return this.GetTyped<string>("部件名称"); } set { this["部件名称"] = value; } }
+        public bool Is部件名称Null() { return this.IsNull("部件名称"); }
+        public void Set部件名称Null() { this["部件名称"] = global::System.Convert.DBNull; }
+        public string 更换原因 { get { return this.GetTyped<string>("更换原因"); } set { this["更换原因"] = value; } }
+        public bool Is更换原因Null() { return this.IsNull("更换原因"); }
+        public void Set更换原因Null() { this["更换原因"] = global::System.Convert.DBNull; }
+    }
+
+    [System.Serializable()]
+    public partial class 车辆罐车容积鉴定DataTable : global::System.Data.TypedTableBase<车辆罐车容积鉴定Row> {
+        public 车辆罐车容积鉴定DataTable() {
+            this.TableName = "车辆罐车容积鉴定";
+            this.Columns.Add(new global::System.Data.DataColumn("车辆罐车容积鉴定ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("鉴定日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("鉴定容积", typeof(decimal)));
+            this.Columns.Add(new global::System.Data.DataColumn("有效期至", typeof(System.DateTime)));
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆罐车容积鉴定ID"] };
+        }
+        public global::System.Data.DataColumn 车辆罐车容积鉴定IDColumn { get { return this.Columns["车辆罐车容积鉴定ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 鉴定日期Column { get { return this.Columns["鉴定日期"]; } }
+        public global::System.Data.DataColumn 鉴定容积Column { get { return this.Columns["鉴定容积"]; } }
+        public global::System.Data.DataColumn 有效期至Column { get { return this.Columns["有效期至"]; } }
+        public int Count { get { return this.Rows.Count; } }
+        public 车辆罐车容积鉴定Row this[int index] { get { return ((车辆罐车容积鉴定Row)(this.Rows[index])); } }
+        public 车辆罐车容积鉴定Row New车辆罐车容积鉴定Row() { return ((车辆罐车容积鉴定Row)(this.NewRow())); }
+        public void Add车辆罐车容积鉴定Row(车辆罐车容积鉴定Row row) { this.Rows.Add(row); }
+        public 车辆罐车容积鉴定Row FindBy车辆罐车容积鉴定ID(int 车辆罐车容积鉴定ID) { return ((车辆罐车容积鉴定Row)(this.Rows.Find(new object[] { 车辆罐车容积鉴定ID }))); }
+        protected override global::System.Data.DataTable CreateInstance() { return new 车辆罐车容积鉴定DataTable(); }
+        protected override global::System.Type GetRowType() { return typeof(车辆罐车容积鉴定Row); }
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 车辆罐车容积鉴定Row(builder); }
+    }
+
+    public partial class 车辆罐车容积鉴定Row : global::Common.TypedDataRow {
+        internal 车辆罐车容积鉴定Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public int 车辆罐车容积鉴定ID { get { return this.GetTyped<int>("车辆罐车容积鉴定ID"); } set { this["车辆罐车容积鉴定ID"] = value; } }
+        public bool Is车辆罐车容积鉴定IDNull() { return this.IsNull("车辆罐车容积鉴定ID"); }
+        public void Set车辆罐车容积鉴定IDNull() { this["车辆罐车容积鉴定ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 鉴定日期 { get { return this.GetTyped<System.DateTime>("鉴定日期"); } set { this["鉴定日期"] = value; } }
+        public bool Is鉴定日期Null() { return this.IsNull("鉴定日期"); }
+        public void Set鉴定日期Null() { this["鉴定日期"] = global::System.Convert.DBNull; }
+        public decimal 鉴定容积 { get { return this.GetTyped<decimal>("鉴定容积"); } set { this["鉴定容积"] = value; } }
+        public bool Is鉴定容积Null() { return this.IsNull("鉴定容积"); }
+        public void Set鉴定容积Null() { this["鉴定容积"] = global::System.Convert.DBNull; }
+        public System.DateTime 有效期至 { get { return this.GetTyped<System.DateTime>("有效期至"); } set { this["有效期至"] = value; } }
+        public bool Is有效期至Null() { return this.IsNull("有效期至"); }
+        public void Set有效期至Null() { this["有效期至"] = global::System.Convert.DBNull; }
+    }
+
+    [System.Serializable()]
+    public partial class 车辆合同DataTable : global::System.Data.TypedTableBase<车辆合同Row> {
+        public 车辆合同DataTable() {
+            this.TableName = "车辆合同";
+            this.Columns.Add(new global::System.Data.DataColumn("车辆合同ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("合同编号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("签订日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("有效期至", typeof(System.DateTime)));
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆合同ID"] };
+        }
+        public global::System.Data.DataColumn 车辆合同IDColumn { get { return this.Columns["车辆合同ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 合同编号Column { get { return this.Columns["合同编号"]; } }
+        public global::System.Data.DataColumn 签订日期Column { get { return this.Columns["签订日期"]; } }
+        public global::System.Data.DataColumn 有效期至Column { get { return this.Columns["有效期至"]; } }
+        public int Count { get { return this.Rows.Count; } }
+        public 车辆合同Row this[int index] { get { return ((车辆合同Row)(this.Rows[index])); } }
+        public 车辆合同Row New车辆合同Row() { return ((车辆合同Row)(this.NewRow())); }
+        public void Add车辆合同Row(车辆合同Row row) { this.Rows.Add(row); }
+        public 车辆合同Row FindBy车辆合同ID(int 车辆合同ID) { return ((车辆合同Row)(this.Rows.Find(new object[] { 车辆合同ID }))); }
+        protected override global::System.Data.DataTable CreateInstance() { return new 车辆合同DataTable(); }
+        protected override global::System.Type GetRowType() { return typeof(车辆合同Row); }
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 车辆合同Row(builder); }
+    }
+
+    public partial class 车辆合同Row : global::Common.TypedDataRow {
+        internal 车辆合同Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public int 车辆合同ID { get { return this.GetTyped<int>("车辆合同ID"); } set { this["车辆合同ID"] = value; } }
+        public bool Is车辆合同IDNull() { return this.IsNull("车辆合同ID"); }
+        public void Set车辆合同IDNull() { this["车辆合同ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public string 合同编号 { get { return this.GetTyped<string>("合同编号"); } set { this["合同编号"] = value; } }
+        public bool Is合同编号Null() { return this.IsNull("合同编号"); }
+        public void Set合同编号Null() { this["合同编号"] = global::System.Convert.DBNull; }
+        public System.DateTime 签订日期 { get { return this.GetTyped<System.DateTime>("签订日期"); } set { this["签订日期"] = value; } }
+        public bool Is签订日期Null() { return this.IsNull("签订日期"); }
+        public void Set签订日期Null() { this["签订日期"] = global::System.Convert.DBNull; }
+        public System.DateTime 有效期至 { get { return this.GetTyped<System.DateTime>("有效期至"); } set { this["有效期至"] = value; } }
+        public bool Is有效期至Null() { return this.IsNull("有效期至"); }
+        public void Set有效期至Null() { this["有效期至"] = global::System.Convert.DBNull; }
+    }
+
+    [System.Serializable()]
+    public partial class 车辆违章DataTable : global::System.Data.TypedTableBase<车辆违章Row> {
+        public 车辆违章DataTable() {
+            this.TableName = "车辆违章";
+            this.Columns.Add(new global::System.Data.DataColumn("车辆违章ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("违章日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("违章地点", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("违章行为", typeof(string)));
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆违章ID"] };
+        }
+        public global::System.Data.DataColumn 车辆违章IDColumn { get { return this.Columns["车辆违章ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 违章日期Column { get { return this.Columns["违章日期"]; } }
+        public global::System.Data.DataColumn 违章地点Column { get { return this.Columns["违章地点"]; } }
+        public global::System.Data.DataColumn 违章行为Column { get { return this.Columns["违章行为"]; } }
+        public int Count { get { return this.Rows.Count; } }
+        public 车辆违章Row this[int index] { get { return ((车辆违章Row)(this.Rows[index])); } }
+        public 车辆违章Row New车辆违章Row() { return ((车辆违章Row)(this.NewRow())); }
+        public void Add车辆违章Row(车辆违章Row row) { this.Rows.Add(row); }
+        public 车辆违章Row FindBy车辆违章ID(int 车辆违章ID) { return ((车辆违章Row)(this.Rows.Find(new object[] { 车辆违章ID }))); }
+        protected override global::System.Data.DataTable CreateInstance() { return new 车辆违章DataTable(); }
+        protected override global::System.Type GetRowType() { return typeof(车辆违章Row); }
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 车辆违章Row(builder); }
+    }
+
+    public partial class 车辆违章Row : global::Common.TypedDataRow {
+        internal 车辆违章Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public int 车辆违章ID { get { return this.GetTyped<int>("车辆违章ID"); } set { this["车辆违章ID"] = value; } }
+        public bool Is车辆违章IDNull() { return this.IsNull("车辆违章ID"); }
+        public void Set车辆违章IDNull() { this["车辆违章ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 违章日期 { get { return this.GetTyped<System.DateTime>("违章日期"); } set { this["违章日期"] = value; } }
+        public bool Is违章日期Null() { return this.IsNull("违章日期"); }
+        public void Set违章日期Null() { this["违章日期"] = global::System.Convert.DBNull; }
+        public string 违章地点 { get { return this.GetTyped<string>("违章地点"); } set { this["违章地点"] = value; } }
+        public bool Is违章地点Null() { return this.IsNull("违章地点"); }
+        public void Set违章地点Null() { this["违章地点"] = global::System.Convert.DBNull; }
+        public string 违章行为 { get { return this.GetTyped<string>("违章行为"); } set { this["违章行为"] = value; } }
+        public bool Is违章行为Null() { return this.IsNull("违章行为"); }
+        public void Set违章行为Null() { this["违章行为"] = global::System.Convert.DBNull; }
+    }
+
+    [System.Serializable()]
+    public partial class 车辆自检自查DataTable : global::System.Data.TypedTableBase<车辆自检自查Row> {
+        public 车辆自检自查DataTable() {
+            this.TableName = "车辆自检自查";
+            this.Columns.Add(new global::System.Data.DataColumn("车辆自检自查ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("自查日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("自查结果", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("下次自查日期", typeof(System.DateTime)));
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆自检自查ID"] };
+        }
+        public global::System.Data.DataColumn 车辆自检自查IDColumn { get { return this.Columns["车辆自检自查ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 自查日期Column { get { return this.Columns["自查日期"]; } }
+        public global::System.Data.DataColumn 自查结果Column { get { return this.Columns["自查结果"]; } }
+        public global::System.Data.DataColumn 下次自查日期Column { get { return this.Columns["下次自查日期"]; } }
+        public int Count { get { return this.Rows.Count; } }
+        public 车辆自检自查Row this[int index] { get { return ((车辆自检自查Row)(this.Rows[index])); } }
+        public 车辆自检自查Row New车辆自检自查Row() { return ((车辆自检自查Row)(this.NewRow())); }
+        public void Add车辆自检自查Row(车辆自检自查Row row) { this.Rows.Add(row); }
+        public 车辆自检自查Row FindBy车辆自检自查ID(int 车辆自检自查ID) { return ((车辆自检自查Row)(this.Rows.Find(new object[] { 车辆自检自查ID }))); }
+        protected override global::System.Data.DataTable CreateInstance() { return new 车辆自检自查DataTable(); }
+        protected override global::System.Type GetRowType() { return typeof(车辆自检自查Row); }
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 车辆自检自查Row(builder); }
+    }
+
+    public partial class 车辆自检自查Row : global::Common.TypedDataRow {
+        internal 车辆自检自查Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public int 车辆自检自查ID { get { return this.GetTyped<int>("车辆自检自查ID"); } set { this["车辆自检自查ID"] = value; } }
+        public bool Is车辆自检自查IDNull() { return this.IsNull("车辆自检自查ID"); }
+        public void Set车辆自检自查IDNull() { this["车辆自检自查ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 自查日期 { get { return this.GetTyped<System.DateTime>("自查日期"); } set { this["自查日期"] = value; } }
+        public bool Is自查日期Null() { return this.IsNull("自查日期"); }
+        public void Set自查日期Null() { this["自查日期"] = global::System.Convert.DBNull; }
+        public string 自查结果 { get { return this.GetTyped<string>("自查结果"); } set { this["自查结果"] = value; } }
+        public bool Is自查结果Null() { return this.IsNull("自查结果"); }
+        public void Set自查结果Null() { this["自查结果"] = global::System.Convert.DBNull; }
+        public System.DateTime 下次自查日期 { get { return this.GetTyped<System.DateTime>("下次自查日期"); } set { this["下次自查日期"] = value; } }
+        public bool Is下次自查日期Null() { return this.IsNull("下次自查日期"); }
+        public void Set下次自查日期Null() { this["下次自查日期"] = global::System.Convert.DBNull; }
+    }
+
+    [System.Serializable()]
+    public partial class 车辆人员变更DataTable : global::System.Data.TypedTableBase<车辆人员变更Row> {
+        public 车辆人员变更DataTable() {
+            this.TableName = "车辆人员变更";
+            this.Columns.Add(new global::System.Data.DataColumn("车辆人员变更ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("车辆ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("变更日期", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("原人员", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("新人员", typeof(string)));
+            this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆人员变更ID"] };
+        }
+        public global::System.Data.DataColumn 车辆人员变更IDColumn { get { return this.Columns["车辆人员变更ID"]; } }
+        public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
+        public global::System.Data.DataColumn 变更日期Column { get { return this.Columns["变更日期"]; } }
+        public global::System.Data.DataColumn 原人员Column { get { return this.Columns["原人员"]; } }
+        public global::System.Data.DataColumn 新人员Column { get { return this.Columns["新人员"]; } }
+        public int Count { get { return this.Rows.Count; } }
+        public 车辆人员变更Row this[int index] { get { return ((车辆人员变更Row)(this.Rows[index])); } }
+        public 车辆人员变更Row New车辆人员变更Row() { return ((车辆人员变更Row)(this.NewRow())); }
+        public void Add车辆人员变更Row(车辆人员变更Row row) { this.Rows.Add(row); }
+        public 车辆人员变更Row FindBy车辆人员变更ID(int 车辆人员变更ID) { return ((车辆人员变更Row)(this.Rows.Find(new object[] { 车辆人员变更ID }))); }
+        protected override global::System.Data.DataTable CreateInstance() { return new 车辆人员变更DataTable(); }
+        protected override global::System.Type GetRowType() { return typeof(车辆人员变更Row); }
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new 车辆人员变更Row(builder); }
+    }
+
+    public partial class 车辆人员变更Row : global::Common.TypedDataRow {
+        internal 车辆人员变更Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
+        public int 车辆人员变更ID { get { return this.GetTyped<int>("车辆人员变更ID"); } set { this["车辆人员变更ID"] = value; } }
+        public bool Is车辆人员变更IDNull() { return this.IsNull("车辆人员变更ID"); }
+        public void Set车辆人员变更IDNull() { this["车辆人员变更ID"] = global::System.Convert.DBNull; }
+        public int 车辆ID { get { return this.GetTyped<int>("车辆ID"); } set { this["车辆ID"] = value; } }
+        public bool Is车辆IDNull() { return this.IsNull("车辆ID"); }
+        public void Set车辆IDNull() { this["车辆ID"] = global::System.Convert.DBNull; }
+        public System.DateTime 变更日期 { get { return this.GetTyped<System.DateTime>("变更日期"); } set { this["变更日期"] = value; } }
+        public bool Is变更日期Null() { return this.IsNull("变更日期"); }
+        public void Set变更日期Null() { this["变更日期"] = global::System.Convert.DBNull; }
+        public string 原人员 { get { return this.GetTyped<string>("原人员"); } set { this["原人员"] = value; } }
+        public bool Is原人员Null() { return this.IsNull("原人员"); }
+        public void Set原人员Null() { this["原人员"] = global::System.Convert.DBNull; }
+        public string 新人员 { get { return this.GetTyped<string>("新人员"); } set { this["新人员"] = value; } }
+        public bool Is新人员Null() { return this.IsNull("新人员"); }
+        public void Set新人员Null() { this["新人员"] = global::System.Convert.DBNull; }
     }
 
 }
