@@ -81,7 +81,7 @@ namespace Common
                 string property;
                 if (type == typeof(DateTime))
                 {
-                    field = new DateTimePicker { Name = "dtp" + column, Width = 180 };
+                    field = new DateTimePicker { Name = "dtp" + column, Width = 180, Format = DateTimePickerFormat.Short };
                     property = "Value";
                 }
                 else if (type == typeof(decimal) || type == typeof(int) || type == typeof(double))

@@ -176,7 +176,9 @@ CREATE TABLE 车辆 (
   状态 TEXT,
   修改人账号ID INTEGER,
   修改人 TEXT,
-  修改时间 DATETIME
+  修改时间 DATETIME,
+  登记人 TEXT,
+  登记时间 DATETIME
 );
 CREATE TABLE 车辆技术参数 (
   车辆技术参数ID INTEGER PRIMARY KEY,

@@ -331,6 +331,8 @@ namespace Common.EnterpriseService.Enterprise {
             this.Columns.Add(new global::System.Data.DataColumn("修改人账号ID", typeof(int)));
             this.Columns.Add(new global::System.Data.DataColumn("修改人", typeof(string)));
             this.Columns.Add(new global::System.Data.DataColumn("修改时间", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("登记人", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("登记时间", typeof(System.DateTime)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆ID"] };
         }
         public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
@@ -392,6 +394,8 @@ namespace Common.EnterpriseService.Enterprise {
         public global::System.Data.DataColumn 修改人账号IDColumn { get { return this.Columns["修改人账号ID"]; } }
         public global::System.Data.DataColumn 修改人Column { get { return this.Columns["修改人"]; } }
         public global::System.Data.DataColumn 修改时间Column { get { return this.Columns["修改时间"]; } }
+        public global::System.Data.DataColumn 登记人Column { get { return this.Columns["登记人"]; } }
+        public global::System.Data.DataColumn 登记时间Column { get { return this.Columns["登记时间"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 车辆Row this[int index] { get { return ((车辆Row)(this.Rows[index])); } }
         public 车辆Row New车辆Row() { return ((车辆Row)(this.NewRow())); }
@@ -581,6 +585,12 @@ namespace Common.EnterpriseService.Enterprise {
         public System.DateTime 修改时间 { get { return this.GetTyped<System.DateTime>("修改时间"); } set { this["修改时间"] = value; } }
         public bool Is修改时间Null() { return this.IsNull("修改时间"); }
         public void Set修改时间Null() { this["修改时间"] = global::System.Convert.DBNull; }
+        public string 登记人 { get { return this.GetTyped<string>("登记人"); } set { this["登记人"] = value; } }
+        public bool Is登记人Null() { return this.IsNull("登记人"); }
+        public void Set登记人Null() { this["登记人"] = global::System.Convert.DBNull; }
+        public System.DateTime 登记时间 { get { return this.GetTyped<System.DateTime>("登记时间"); } set { this["登记时间"] = value; } }
+        public bool Is登记时间Null() { return this.IsNull("登记时间"); }
+        public void Set登记时间Null() { this["登记时间"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
