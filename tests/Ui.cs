@@ -40,7 +40,9 @@ namespace Tests
                 }
                 else
                 {
-                    OnDialog(form);
+                    // Posted, so that this timer is free to answer the message boxes it opens.
+                    Form dialog = form;
+                    form.BeginInvoke(new Action(() => OnDialog(dialog)));
                 }
             }
         }
