@@ -47,17 +47,31 @@ namespace Tests
             }
         }
 
+        private const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+
         /// <summary>Calls a private handler of a form or control, as a click would.</summary>
         public static void Click(object target, string handler)
         {
-            target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public)
-                .Invoke(target, new object[] { target, EventArgs.Empty });
+            for (Type type = target.GetType(); ; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethod(handler, All);
+                if (method != null)
+                {
+                    method.Invoke(target, new object[] { target, EventArgs.Empty });
+                    return;
+                }
+            }
         }
 
         /// <summary>A private field of a form or control, such as one of its controls.</summary>
         public static T Field<T>(object target, string name)
         {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(target);
+            for (Type type = target.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, All);
+                if (field != null)
+                    return (T)field.GetValue(target);
+            }
         }
 
         public void Dispose()

@@ -81,19 +81,19 @@ namespace Tests
         {
             string plate = NewPlate(), trailer = NewPlate() + "挂";
             车辆DataTable dt = new 车辆DataTable();
-            Assert.Contains("保存成功！", Run(new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditVehicle1",
+            Assert.Contains("保存成功！", Run(new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditor",
                 Typed(plate, "黄色", "大型普通客车", "证" + plate)));
-            Assert.Contains("保存成功！", Run(new FrmEditTrailer { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditTrailer1",
+            Assert.Contains("保存成功！", Run(new FrmEditTrailer { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditor",
                 Typed(trailer, "黄色", "重型普通半挂车", "证" + trailer)));
             Assert.Equal("大型普通客车", Assert.Single(Find(plate)).车辆类型);
             Assert.Equal("重型普通半挂车", Assert.Single(Find(trailer)).车辆类型);
 
             车辆DataTable found = Find(plate);
-            Run(new FrmEditVehicle { dr车辆 = found[0] }, "ucEditVehicle1", uc => Set(uc, "tbx厂牌型号", "宇通ZK6120"));
+            Run(new FrmEditVehicle { dr车辆 = found[0] }, "ucEditor", uc => Set(uc, "tbx厂牌型号", "宇通ZK6120"));
             Assert.Equal("宇通ZK6120", Find(plate)[0].厂牌型号);
 
             found = Find(plate);
-            Run(new FrmEditVehicle { dr车辆 = found[0] }, "ucEditVehicle1", uc => Set(uc, "tbx厂牌型号", "未保存"), false);
+            Run(new FrmEditVehicle { dr车辆 = found[0] }, "ucEditor", uc => Set(uc, "tbx厂牌型号", "未保存"), false);
             Assert.Equal("宇通ZK6120", found[0].厂牌型号);
             Assert.Equal("宇通ZK6120", Find(plate)[0].厂牌型号);
         }
@@ -111,9 +111,9 @@ namespace Tests
             dt.AcceptChanges();
 
             Assert.Contains("本公司已存在车牌号码为【" + plate + "】的营运车辆，不允许重复建档！",
-                Run(new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditVehicle1", Typed(plate, "黄色", "大型普通客车", "别的证")));
+                Run(new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditor", Typed(plate, "黄色", "大型普通客车", "别的证")));
             Assert.Contains("本公司已存在道路运输证号为【证" + plate + "】的营运车辆，不允许重复建档！",
-                Run(new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditVehicle1", Typed(plate, "蓝色", "大型普通客车", "证" + plate)));
+                Run(new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditor", Typed(plate, "蓝色", "大型普通客车", "证" + plate)));
             Assert.Single(Find(plate));
             Assert.Single(dt.Rows);
         }
@@ -123,7 +123,7 @@ namespace Tests
         {
             string plate = NewPlate();
             Action<Control> typed = Typed(plate, "黄色", "重型罐式货车", "证" + plate);
-            Run(new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(new 车辆DataTable()) }, "ucEditVehicle1", uc =>
+            Run(new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(new 车辆DataTable()) }, "ucEditor", uc =>
             {
                 typed(uc);
                 Set(uc, "nud容积1", 10.5m);
@@ -132,7 +132,7 @@ namespace Tests
             });
 
             decimal[] shown = null;
-            Run(new FrmEditVehicle { dr车辆 = Find(plate)[0] }, "ucEditVehicle1", uc => shown = new[]
+            Run(new FrmEditVehicle { dr车辆 = Find(plate)[0] }, "ucEditor", uc => shown = new[]
             {
                 Ui.Field<NumericUpDown>(uc, "nud容积1").Value, Ui.Field<NumericUpDown>(uc, "nud容积2").Value,
                 Ui.Field<NumericUpDown>(uc, "nud容积3").Value, Ui.Field<NumericUpDown>(uc, "nud总容积").Value
@@ -175,7 +175,7 @@ namespace Tests
             车辆DataTable dt = new 车辆DataTable();
             FrmEditVehicle frm = new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) };
             int id = frm.dr车辆.车辆ID;
-            Run(frm, "ucEditVehicle1", uc =>
+            Run(frm, "ucEditor", uc =>
             {
                 ucSingleAttachment attachment = Ui.Field<ucSingleAttachment>(frm, "ucSingleAttachment1");
                 Assert.Null(Ui.Field<PictureBox>(attachment, "pictureBox1").Image);
@@ -184,7 +184,7 @@ namespace Tests
             Image shown = null;
             FrmEditVehicle reopened = new FrmEditVehicle { dr车辆 = CommonClass.Add车辆Row(dt) };
             reopened.dr车辆.车辆ID = id;
-            Run(reopened, "ucEditVehicle1", uc => shown = Ui.Field<PictureBox>(Ui.Field<ucSingleAttachment>(reopened, "ucSingleAttachment1"), "pictureBox1").Image, false);
+            Run(reopened, "ucEditor", uc => shown = Ui.Field<PictureBox>(Ui.Field<ucSingleAttachment>(reopened, "ucSingleAttachment1"), "pictureBox1").Image, false);
             Assert.Equal(new Size(37, 23), shown.Size);
         }
     }

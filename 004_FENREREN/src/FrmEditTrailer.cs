@@ -1,176 +1,22 @@
-using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using Common;
-
 namespace FENREREN
 {
     /// <summary>
-    /// 新增、编辑或查看一辆挂车：ucEditTrailer显示和检查数据，保存经SaveVehicles提交服务端。
+    /// 新增、编辑或查看一辆挂车：ucEditTrailer显示和检查数据，其余与FrmEditVehicle相同。
     /// </summary>
-    public class FrmEditTrailer : Form
+    public class FrmEditTrailer : FrmEditVehicle
     {
-        /// <summary>
-        /// Must be set before the form loads. A new trailer is a row made by CommonClass.Add车辆Row in
-        /// the caller's table.
-        /// </summary>
-        public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
-        /// <summary>查看 shows the trailer read-only; the other values allow saving.</summary>
-        public 运输公司车辆业务 BusinessType;
-        private ucEditTrailer ucEditTrailer1;
-        private ucSingleAttachment ucSingleAttachment1;
-        private ToolStrip toolStrip1;
-        private ToolStripButton btnClose;
-        private ToolStripButton btnOK;
-        private IContainer components = null;
-
-        public FrmEditTrailer()
+        public FrmEditTrailer() : base(new ucEditTrailer { Size = new System.Drawing.Size(915, 550) }, "挂车信息")
         {
-            InitializeComponent();
         }
 
-        private void FrmEditTrailer_Load(object sender, EventArgs e)
+        protected override void ShowEditorData()
         {
-            ucEditTrailer1.InitControls();
-            ucEditTrailer1.ShowData(dr车辆);
-            ucSingleAttachment1.InitControls(Common.SysAdminService.附件类型.车辆照片, dr车辆.车辆ID);
-            ucSingleAttachment1.OpenSecondCam();
-            ucSingleAttachment1.ShowData();
-            if (BusinessType == 运输公司车辆业务.查看)
-            {
-                CommonClass.SetControlsEnabledMode(ucEditTrailer1, false);
-                ucSingleAttachment1.Enabled = false;
-                btnOK.Visible = false;
-            }
+            ((ucEditTrailer)ucEditor).ShowData(dr车辆);
         }
 
-        private void btnOk_Click(object sender, EventArgs e)
+        protected override string GetEditorData()
         {
-            base.Focus();
-            try
-            {
-                var text = ucEditTrailer1.GetData(dr车辆);
-                if (text != "OK")
-                {
-                    MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    return;
-                }
-                dr车辆.修改人账号ID = CurrentLoginfo.CurrentLoginID;
-                dr车辆.修改人 = CurrentLoginfo.CurrentUserTrueName;
-                dr车辆.修改时间 = DateTime.Now;
-                text = CommonClass._BnsEnterprise.SaveVehicles((Common.EnterpriseService.Enterprise.车辆DataTable)dr车辆.Table.GetChanges());
-                if (text != "OK")
-                {
-                    MessageBox.Show("“挂车信息”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
-                        MessageBoxIcon.Hand);
-                    return;
-                }
-                // Accept only after the server reports OK, so the rollback on close keeps the
-                // saved values.
-                dr车辆.Table.AcceptChanges();
-                btnOK.Enabled = false;
-                MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                DialogResult = DialogResult.OK;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void FrmEditTrailer_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Runs on every close: pending edits are rolled back, and a new row that was never
-            // saved leaves the caller's table.
-            dr车辆.Table.RejectChanges();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            toolStrip1 = new ToolStrip();
-            btnClose = new ToolStripButton();
-            btnOK = new ToolStripButton();
-            ucEditTrailer1 = new ucEditTrailer();
-            ucSingleAttachment1 = new ucSingleAttachment();
-            toolStrip1.SuspendLayout();
-            SuspendLayout();
-            toolStrip1.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, 134);
-            toolStrip1.ImageScalingSize = new System.Drawing.Size(32, 32);
-            toolStrip1.Items.AddRange(new ToolStripItem[]
-            {
-                btnClose,
-                btnOK
-            });
-            toolStrip1.Location = new System.Drawing.Point(0, 0);
-            toolStrip1.Name = "toolStrip1";
-            toolStrip1.Padding = new Padding(0, 0, 2, 0);
-            toolStrip1.Size = new System.Drawing.Size(1351, 39);
-            toolStrip1.TabIndex = 1;
-            toolStrip1.Text = "toolStrip1";
-            btnClose.Alignment = ToolStripItemAlignment.Right;
-            btnClose.Image = (System.Drawing.Image)Properties.Resources.delete;
-            btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
-            btnClose.Name = "btnClose";
-            btnClose.Size = new System.Drawing.Size(99, 36);
-            btnClose.Text = "关闭(&C)";
-            btnClose.Click += btnCancel_Click;
-            btnOK.Alignment = ToolStripItemAlignment.Right;
-            btnOK.Image = (System.Drawing.Image)Properties.Resources.Save;
-            btnOK.ImageTransparentColor = System.Drawing.Color.Magenta;
-            btnOK.Name = "btnOK";
-            btnOK.Size = new System.Drawing.Size(97, 36);
-            btnOK.Text = "保存(&S)";
-            btnOK.Click += btnOk_Click;
-            ucEditTrailer1.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, 134);
-            ucEditTrailer1.Location = new System.Drawing.Point(13, 43);
-            ucEditTrailer1.Margin = new Padding(5);
-            ucEditTrailer1.Name = "ucEditTrailer1";
-            ucEditTrailer1.Size = new System.Drawing.Size(915, 550);
-            ucEditTrailer1.TabIndex = 0;
-            AutoScaleDimensions = new System.Drawing.SizeF(10f, 21f);
-            AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new System.Drawing.Size(1351, 604);
-            ucSingleAttachment1.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, 134);
-            ucSingleAttachment1.Location = new System.Drawing.Point(938, 43);
-            ucSingleAttachment1.Margin = new Padding(5);
-            ucSingleAttachment1.Name = "ucSingleAttachment1";
-            ucSingleAttachment1.Size = new System.Drawing.Size(397, 407);
-            ucSingleAttachment1.TabIndex = 2;
-            Controls.Add(ucSingleAttachment1);
-            Controls.Add(ucEditTrailer1);
-            Controls.Add(toolStrip1);
-            Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, 134);
-            FormBorderStyle = FormBorderStyle.FixedSingle;
-            Margin = new Padding(5);
-            MaximizeBox = false;
-            MinimizeBox = false;
-            Name = "FrmEditTrailer";
-            StartPosition = FormStartPosition.CenterParent;
-            Text = "挂车信息";
-            FormClosing += FrmEditTrailer_FormClosing;
-            Load += FrmEditTrailer_Load;
-            toolStrip1.ResumeLayout(false);
-            toolStrip1.PerformLayout();
-            ResumeLayout(false);
-            PerformLayout();
+            return ((ucEditTrailer)ucEditor).GetData(dr车辆);
         }
     }
 }

@@ -7,6 +7,7 @@ namespace FENREREN
 {
     /// <summary>
     /// 新增、编辑或查看一辆运输车辆：ucEditVehicle显示和检查数据，保存经SaveVehicles提交服务端。
+    /// FrmEditTrailer以ucEditTrailer为编辑器，其余相同。
     /// </summary>
     public class FrmEditVehicle : Form
     {
@@ -17,28 +18,46 @@ namespace FENREREN
         public Common.EnterpriseService.Enterprise.车辆Row dr车辆;
         /// <summary>查看 shows the vehicle read-only; the other values allow saving.</summary>
         public 运输公司车辆业务 BusinessType;
-        private ucEditVehicle ucEditVehicle1;
+        /// <summary>The editor: ucEditVehicle here, ucEditTrailer in FrmEditTrailer.</summary>
+        protected readonly Common.BaseUserControl ucEditor;
+        private readonly string strTitle;
         private ucSingleAttachment ucSingleAttachment1;
         private ToolStrip toolStrip1;
         private ToolStripButton btnClose;
         private ToolStripButton btnOK;
         private IContainer components = null;
 
-        public FrmEditVehicle()
+        public FrmEditVehicle() : this(new ucEditVehicle { Size = new System.Drawing.Size(915, 687) }, "车辆信息")
         {
+        }
+
+        protected FrmEditVehicle(Common.BaseUserControl editor, string title)
+        {
+            ucEditor = editor;
+            strTitle = title;
             InitializeComponent();
+        }
+
+        protected virtual void ShowEditorData()
+        {
+            ((ucEditVehicle)ucEditor).ShowData(dr车辆);
+        }
+
+        protected virtual string GetEditorData()
+        {
+            return ((ucEditVehicle)ucEditor).GetData(dr车辆);
         }
 
         private void FrmEditVehicle_Load(object sender, EventArgs e)
         {
-            ucEditVehicle1.InitControls();
-            ucEditVehicle1.ShowData(dr车辆);
+            ucEditor.InitControls();
+            ShowEditorData();
             ucSingleAttachment1.InitControls(Common.SysAdminService.附件类型.车辆照片, dr车辆.车辆ID);
             ucSingleAttachment1.OpenSecondCam();
             ucSingleAttachment1.ShowData();
             if (BusinessType == 运输公司车辆业务.查看)
             {
-                CommonClass.SetControlsEnabledMode(ucEditVehicle1, false);
+                CommonClass.SetControlsEnabledMode(ucEditor, false);
                 ucSingleAttachment1.Enabled = false;
                 btnOK.Visible = false;
             }
@@ -49,7 +68,7 @@ namespace FENREREN
             base.Focus();
             try
             {
-                var text = ucEditVehicle1.GetData(dr车辆);
+                var text = GetEditorData();
                 if (text != "OK")
                 {
                     MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -61,7 +80,7 @@ namespace FENREREN
                 text = CommonClass._BnsEnterprise.SaveVehicles((Common.EnterpriseService.Enterprise.车辆DataTable)dr车辆.Table.GetChanges());
                 if (text != "OK")
                 {
-                    MessageBox.Show("“车辆信息”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
+                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                     return;
                 }
@@ -104,7 +123,6 @@ namespace FENREREN
             toolStrip1 = new ToolStrip();
             btnClose = new ToolStripButton();
             btnOK = new ToolStripButton();
-            ucEditVehicle1 = new ucEditVehicle();
             ucSingleAttachment1 = new ucSingleAttachment();
             toolStrip1.SuspendLayout();
             SuspendLayout();
@@ -136,16 +154,15 @@ namespace FENREREN
             btnOK.Size = new System.Drawing.Size(97, 36);
             btnOK.Text = "保存(&S)";
             btnOK.Click += btnOk_Click;
-            ucEditVehicle1.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
+            ucEditor.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, 134);
-            ucEditVehicle1.Location = new System.Drawing.Point(13, 43);
-            ucEditVehicle1.Margin = new Padding(5);
-            ucEditVehicle1.Name = "ucEditVehicle1";
-            ucEditVehicle1.Size = new System.Drawing.Size(915, 687);
-            ucEditVehicle1.TabIndex = 0;
+            ucEditor.Location = new System.Drawing.Point(13, 43);
+            ucEditor.Margin = new Padding(5);
+            ucEditor.Name = "ucEditor";
+            ucEditor.TabIndex = 0;
             AutoScaleDimensions = new System.Drawing.SizeF(10f, 21f);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new System.Drawing.Size(1351, 741);
+            ClientSize = new System.Drawing.Size(1351, ucEditor.Height + 54);
             ucSingleAttachment1.Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, 134);
             ucSingleAttachment1.Location = new System.Drawing.Point(938, 43);
@@ -154,7 +171,7 @@ namespace FENREREN
             ucSingleAttachment1.Size = new System.Drawing.Size(397, 407);
             ucSingleAttachment1.TabIndex = 2;
             Controls.Add(ucSingleAttachment1);
-            Controls.Add(ucEditVehicle1);
+            Controls.Add(ucEditor);
             Controls.Add(toolStrip1);
             Font = new System.Drawing.Font("微软雅黑", 12f, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, 134);
@@ -164,7 +181,7 @@ namespace FENREREN
             MinimizeBox = false;
             Name = "FrmEditVehicle";
             StartPosition = FormStartPosition.CenterParent;
-            Text = "车辆信息";
+            Text = strTitle;
             FormClosing += FrmEditVehicle_FormClosing;
             Load += FrmEditVehicle_Load;
             toolStrip1.ResumeLayout(false);
