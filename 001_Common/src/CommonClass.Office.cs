@@ -1,10 +1,8 @@
-// SKELETON: compiles only; issues 8 and 12 replace it with the real Excel and Word helpers.
+// SKELETON: compiles only; issue 12 replaces it with the real Word helper.
 namespace Common
 {
     public static partial class CommonClass
     {
         public static void PrintWord(string strTemplate, string[] arrData) { }
-        public static void ImportFromExcel(string strFileName, int iStartRow, System.Data.DataTable dt) { }
-        public static void ExportRowsToExcel(System.Data.DataTable dt, string strFileName) { }
     }
 }
