@@ -61,6 +61,8 @@ namespace Common
             row.人员ID = _BnsSysAdmin.GetNextID(dt人员.TableName);
             row.运输公司ID = CurrentLoginfo.CurrentCorpID;
             row.状态 = 运输公司人员状态.有效.ToString();
+            row.登记人 = CurrentLoginfo.CurrentUserTrueName;
+            row.登记时间 = DateTime.Now;
             row.修改人账号ID = CurrentLoginfo.CurrentLoginID;
             row.修改人 = CurrentLoginfo.CurrentUserTrueName;
             row.修改时间 = DateTime.Now;

@@ -91,13 +91,33 @@ CREATE TABLE 人员 (
   运输公司ID INTEGER,
   修改人账号ID INTEGER,
   修改人 TEXT,
-  修改时间 DATETIME
+  修改时间 DATETIME,
+  档案号 INTEGER,
+  用户名 TEXT,
+  联系电话 TEXT,
+  联系手机 TEXT,
+  身份证有效期至 DATETIME,
+  聘用期至 DATETIME,
+  登记人 TEXT,
+  登记时间 DATETIME
 );
 CREATE TABLE 驾驶员 (
-  人员ID INTEGER PRIMARY KEY
+  人员ID INTEGER PRIMARY KEY,
+  驾驶证号 TEXT,
+  准驾车型 TEXT,
+  驾驶证有效期至 DATETIME,
+  驾驶证审验有效期至 DATETIME,
+  驾驶员体检有效期至 DATETIME,
+  三年无重大有效期至 DATETIME,
+  从业资格证号 TEXT,
+  从业资格证有效期至 DATETIME,
+  继续教育有效期至 DATETIME,
+  诚信考核有效期至 DATETIME
 );
 CREATE TABLE 押运员 (
-  人员ID INTEGER PRIMARY KEY
+  人员ID INTEGER PRIMARY KEY,
+  从业资格证号 TEXT,
+  从业资格证有效期至 DATETIME
 );
 CREATE TABLE 关注车辆 (
   人员ID INTEGER,
@@ -176,7 +196,9 @@ CREATE TABLE 车辆 (
   状态 TEXT,
   修改人账号ID INTEGER,
   修改人 TEXT,
-  修改时间 DATETIME
+  修改时间 DATETIME,
+  驾驶员人员ID INTEGER,
+  押运员人员ID INTEGER
 );
 CREATE TABLE 车辆技术参数 (
   车辆技术参数ID INTEGER PRIMARY KEY,

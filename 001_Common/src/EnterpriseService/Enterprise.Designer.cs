@@ -57,6 +57,14 @@ namespace Common.EnterpriseService.Enterprise {
             this.Columns.Add(new global::System.Data.DataColumn("修改人账号ID", typeof(int)));
             this.Columns.Add(new global::System.Data.DataColumn("修改人", typeof(string)));
             this.Columns.Add(new global::System.Data.DataColumn("修改时间", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("档案号", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("用户名", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("联系电话", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("联系手机", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("身份证有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("聘用期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("登记人", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("登记时间", typeof(System.DateTime)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["人员ID"] };
         }
         public global::System.Data.DataColumn 人员IDColumn { get { return this.Columns["人员ID"]; } }
@@ -69,6 +77,14 @@ namespace Common.EnterpriseService.Enterprise {
         public global::System.Data.DataColumn 修改人账号IDColumn { get { return this.Columns["修改人账号ID"]; } }
         public global::System.Data.DataColumn 修改人Column { get { return this.Columns["修改人"]; } }
         public global::System.Data.DataColumn 修改时间Column { get { return this.Columns["修改时间"]; } }
+        public global::System.Data.DataColumn 档案号Column { get { return this.Columns["档案号"]; } }
+        public global::System.Data.DataColumn 用户名Column { get { return this.Columns["用户名"]; } }
+        public global::System.Data.DataColumn 联系电话Column { get { return this.Columns["联系电话"]; } }
+        public global::System.Data.DataColumn 联系手机Column { get { return this.Columns["联系手机"]; } }
+        public global::System.Data.DataColumn 身份证有效期至Column { get { return this.Columns["身份证有效期至"]; } }
+        public global::System.Data.DataColumn 聘用期至Column { get { return this.Columns["聘用期至"]; } }
+        public global::System.Data.DataColumn 登记人Column { get { return this.Columns["登记人"]; } }
+        public global::System.Data.DataColumn 登记时间Column { get { return this.Columns["登记时间"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 人员Row this[int index] { get { return ((人员Row)(this.Rows[index])); } }
         public 人员Row New人员Row() { return ((人员Row)(this.NewRow())); }
@@ -111,6 +127,30 @@ namespace Common.EnterpriseService.Enterprise {
         public System.DateTime 修改时间 { get { return this.GetTyped<System.DateTime>("修改时间"); } set { this["修改时间"] = value; } }
         public bool Is修改时间Null() { return this.IsNull("修改时间"); }
         public void Set修改时间Null() { this["修改时间"] = global::System.Convert.DBNull; }
+        public int 档案号 { get { return this.GetTyped<int>("档案号"); } set { this["档案号"] = value; } }
+        public bool Is档案号Null() { return this.IsNull("档案号"); }
+        public void Set档案号Null() { this["档案号"] = global::System.Convert.DBNull; }
+        public string 用户名 { get { return this.GetTyped<string>("用户名"); } set { this["用户名"] = value; } }
+        public bool Is用户名Null() { return this.IsNull("用户名"); }
+        public void Set用户名Null() { this["用户名"] = global::System.Convert.DBNull; }
+        public string 联系电话 { get { return this.GetTyped<string>("联系电话"); } set { this["联系电话"] = value; } }
+        public bool Is联系电话Null() { return this.IsNull("联系电话"); }
+        public void Set联系电话Null() { this["联系电话"] = global::System.Convert.DBNull; }
+        public string 联系手机 { get { return this.GetTyped<string>("联系手机"); } set { this["联系手机"] = value; } }
+        public bool Is联系手机Null() { return this.IsNull("联系手机"); }
+        public void Set联系手机Null() { this["联系手机"] = global::System.Convert.DBNull; }
+        public System.DateTime 身份证有效期至 { get { return this.GetTyped<System.DateTime>("身份证有效期至"); } set { this["身份证有效期至"] = value; } }
+        public bool Is身份证有效期至Null() { return this.IsNull("身份证有效期至"); }
+        public void Set身份证有效期至Null() { this["身份证有效期至"] = global::System.Convert.DBNull; }
+        public System.DateTime 聘用期至 { get { return this.GetTyped<System.DateTime>("聘用期至"); } set { this["聘用期至"] = value; } }
+        public bool Is聘用期至Null() { return this.IsNull("聘用期至"); }
+        public void Set聘用期至Null() { this["聘用期至"] = global::System.Convert.DBNull; }
+        public string 登记人 { get { return this.GetTyped<string>("登记人"); } set { this["登记人"] = value; } }
+        public bool Is登记人Null() { return this.IsNull("登记人"); }
+        public void Set登记人Null() { this["登记人"] = global::System.Convert.DBNull; }
+        public System.DateTime 登记时间 { get { return this.GetTyped<System.DateTime>("登记时间"); } set { this["登记时间"] = value; } }
+        public bool Is登记时间Null() { return this.IsNull("登记时间"); }
+        public void Set登记时间Null() { this["登记时间"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -118,9 +158,29 @@ namespace Common.EnterpriseService.Enterprise {
         public 驾驶员DataTable() {
             this.TableName = "驾驶员";
             this.Columns.Add(new global::System.Data.DataColumn("人员ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("驾驶证号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("准驾车型", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("驾驶证有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("驾驶证审验有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("驾驶员体检有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("三年无重大有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("从业资格证号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("从业资格证有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("继续教育有效期至", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("诚信考核有效期至", typeof(System.DateTime)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["人员ID"] };
         }
         public global::System.Data.DataColumn 人员IDColumn { get { return this.Columns["人员ID"]; } }
+        public global::System.Data.DataColumn 驾驶证号Column { get { return this.Columns["驾驶证号"]; } }
+        public global::System.Data.DataColumn 准驾车型Column { get { return this.Columns["准驾车型"]; } }
+        public global::System.Data.DataColumn 驾驶证有效期至Column { get { return this.Columns["驾驶证有效期至"]; } }
+        public global::System.Data.DataColumn 驾驶证审验有效期至Column { get { return this.Columns["驾驶证审验有效期至"]; } }
+        public global::System.Data.DataColumn 驾驶员体检有效期至Column { get { return this.Columns["驾驶员体检有效期至"]; } }
+        public global::System.Data.DataColumn 三年无重大有效期至Column { get { return this.Columns["三年无重大有效期至"]; } }
+        public global::System.Data.DataColumn 从业资格证号Column { get { return this.Columns["从业资格证号"]; } }
+        public global::System.Data.DataColumn 从业资格证有效期至Column { get { return this.Columns["从业资格证有效期至"]; } }
+        public global::System.Data.DataColumn 继续教育有效期至Column { get { return this.Columns["继续教育有效期至"]; } }
+        public global::System.Data.DataColumn 诚信考核有效期至Column { get { return this.Columns["诚信考核有效期至"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 驾驶员Row this[int index] { get { return ((驾驶员Row)(this.Rows[index])); } }
         public 驾驶员Row New驾驶员Row() { return ((驾驶员Row)(this.NewRow())); }
@@ -136,6 +196,36 @@ namespace Common.EnterpriseService.Enterprise {
         public int 人员ID { get { return this.GetTyped<int>("人员ID"); } set { this["人员ID"] = value; } }
         public bool Is人员IDNull() { return this.IsNull("人员ID"); }
         public void Set人员IDNull() { this["人员ID"] = global::System.Convert.DBNull; }
+        public string 驾驶证号 { get { return this.GetTyped<string>("驾驶证号"); } set { this["驾驶证号"] = value; } }
+        public bool Is驾驶证号Null() { return this.IsNull("驾驶证号"); }
+        public void Set驾驶证号Null() { this["驾驶证号"] = global::System.Convert.DBNull; }
+        public string 准驾车型 { get { return this.GetTyped<string>("准驾车型"); } set { this["准驾车型"] = value; } }
+        public bool Is准驾车型Null() { return this.IsNull("准驾车型"); }
+        public void Set准驾车型Null() { this["准驾车型"] = global::System.Convert.DBNull; }
+        public System.DateTime 驾驶证有效期至 { get { return this.GetTyped<System.DateTime>("驾驶证有效期至"); } set { this["驾驶证有效期至"] = value; } }
+        public bool Is驾驶证有效期至Null() { return this.IsNull("驾驶证有效期至"); }
+        public void Set驾驶证有效期至Null() { this["驾驶证有效期至"] = global::System.Convert.DBNull; }
+        public System.DateTime 驾驶证审验有效期至 { get { return this.GetTyped<System.DateTime>("驾驶证审验有效期至"); } set { this["驾驶证审验有效期至"] = value; } }
+        public bool Is驾驶证审验有效期至Null() { return this.IsNull("驾驶证审验有效期至"); }
+        public void Set驾驶证审验有效期至Null() { this["驾驶证审验有效期至"] = global::System.Convert.DBNull; }
+        public System.DateTime 驾驶员体检有效期至 { get { return this.GetTyped<System.DateTime>("驾驶员体检有效期至"); } set { this["驾驶员体检有效期至"] = value; } }
+        public bool Is驾驶员体检有效期至Null() { return this.IsNull("驾驶员体检有效期至"); }
+        public void Set驾驶员体检有效期至Null() { this["驾驶员体检有效期至"] = global::System.Convert.DBNull; }
+        public System.DateTime 三年无重大有效期至 { get { return this.GetTyped<System.DateTime>("三年无重大有效期至"); } set { this["三年无重大有效期至"] = value; } }
+        public bool Is三年无重大有效期至Null() { return this.IsNull("三年无重大有效期至"); }
+        public void Set三年无重大有效期至Null() { this["三年无重大有效期至"] = global::System.Convert.DBNull; }
+        public string 从业资格证号 { get { return this.GetTyped<string>("从业资格证号"); } set { this["从业资格证号"] = value; } }
+        public bool Is从业资格证号Null() { return this.IsNull("从业资格证号"); }
+        public void Set从业资格证号Null() { this["从业资格证号"] = global::System.Convert.DBNull; }
+        public System.DateTime 从业资格证有效期至 { get { return this.GetTyped<System.DateTime>("从业资格证有效期至"); } set { this["从业资格证有效期至"] = value; } }
+        public bool Is从业资格证有效期至Null() { return this.IsNull("从业资格证有效期至"); }
+        public void Set从业资格证有效期至Null() { this["从业资格证有效期至"] = global::System.Convert.DBNull; }
+        public System.DateTime 继续教育有效期至 { get { return this.GetTyped<System.DateTime>("继续教育有效期至"); } set { this["继续教育有效期至"] = value; } }
+        public bool Is继续教育有效期至Null() { return this.IsNull("继续教育有效期至"); }
+        public void Set继续教育有效期至Null() { this["继续教育有效期至"] = global::System.Convert.DBNull; }
+        public System.DateTime 诚信考核有效期至 { get { return this.GetTyped<System.DateTime>("诚信考核有效期至"); } set { this["诚信考核有效期至"] = value; } }
+        public bool Is诚信考核有效期至Null() { return this.IsNull("诚信考核有效期至"); }
+        public void Set诚信考核有效期至Null() { this["诚信考核有效期至"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -143,9 +233,13 @@ namespace Common.EnterpriseService.Enterprise {
         public 押运员DataTable() {
             this.TableName = "押运员";
             this.Columns.Add(new global::System.Data.DataColumn("人员ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("从业资格证号", typeof(string)));
+            this.Columns.Add(new global::System.Data.DataColumn("从业资格证有效期至", typeof(System.DateTime)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["人员ID"] };
         }
         public global::System.Data.DataColumn 人员IDColumn { get { return this.Columns["人员ID"]; } }
+        public global::System.Data.DataColumn 从业资格证号Column { get { return this.Columns["从业资格证号"]; } }
+        public global::System.Data.DataColumn 从业资格证有效期至Column { get { return this.Columns["从业资格证有效期至"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 押运员Row this[int index] { get { return ((押运员Row)(this.Rows[index])); } }
         public 押运员Row New押运员Row() { return ((押运员Row)(this.NewRow())); }
@@ -161,6 +255,12 @@ namespace Common.EnterpriseService.Enterprise {
         public int 人员ID { get { return this.GetTyped<int>("人员ID"); } set { this["人员ID"] = value; } }
         public bool Is人员IDNull() { return this.IsNull("人员ID"); }
         public void Set人员IDNull() { this["人员ID"] = global::System.Convert.DBNull; }
+        public string 从业资格证号 { get { return this.GetTyped<string>("从业资格证号"); } set { this["从业资格证号"] = value; } }
+        public bool Is从业资格证号Null() { return this.IsNull("从业资格证号"); }
+        public void Set从业资格证号Null() { this["从业资格证号"] = global::System.Convert.DBNull; }
+        public System.DateTime 从业资格证有效期至 { get { return this.GetTyped<System.DateTime>("从业资格证有效期至"); } set { this["从业资格证有效期至"] = value; } }
+        public bool Is从业资格证有效期至Null() { return this.IsNull("从业资格证有效期至"); }
+        public void Set从业资格证有效期至Null() { this["从业资格证有效期至"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
@@ -331,6 +431,8 @@ namespace Common.EnterpriseService.Enterprise {
             this.Columns.Add(new global::System.Data.DataColumn("修改人账号ID", typeof(int)));
             this.Columns.Add(new global::System.Data.DataColumn("修改人", typeof(string)));
             this.Columns.Add(new global::System.Data.DataColumn("修改时间", typeof(System.DateTime)));
+            this.Columns.Add(new global::System.Data.DataColumn("驾驶员人员ID", typeof(int)));
+            this.Columns.Add(new global::System.Data.DataColumn("押运员人员ID", typeof(int)));
             this.PrimaryKey = new global::System.Data.DataColumn[] { this.Columns["车辆ID"] };
         }
         public global::System.Data.DataColumn 车辆IDColumn { get { return this.Columns["车辆ID"]; } }
@@ -392,6 +494,8 @@ namespace Common.EnterpriseService.Enterprise {
         public global::System.Data.DataColumn 修改人账号IDColumn { get { return this.Columns["修改人账号ID"]; } }
         public global::System.Data.DataColumn 修改人Column { get { return this.Columns["修改人"]; } }
         public global::System.Data.DataColumn 修改时间Column { get { return this.Columns["修改时间"]; } }
+        public global::System.Data.DataColumn 驾驶员人员IDColumn { get { return this.Columns["驾驶员人员ID"]; } }
+        public global::System.Data.DataColumn 押运员人员IDColumn { get { return this.Columns["押运员人员ID"]; } }
         public int Count { get { return this.Rows.Count; } }
         public 车辆Row this[int index] { get { return ((车辆Row)(this.Rows[index])); } }
         public 车辆Row New车辆Row() { return ((车辆Row)(this.NewRow())); }
@@ -581,6 +685,12 @@ namespace Common.EnterpriseService.Enterprise {
         public System.DateTime 修改时间 { get { return this.GetTyped<System.DateTime>("修改时间"); } set { this["修改时间"] = value; } }
         public bool Is修改时间Null() { return this.IsNull("修改时间"); }
         public void Set修改时间Null() { this["修改时间"] = global::System.Convert.DBNull; }
+        public int 驾驶员人员ID { get { return this.GetTyped<int>("驾驶员人员ID"); } set { this["驾驶员人员ID"] = value; } }
+        public bool Is驾驶员人员IDNull() { return this.IsNull("驾驶员人员ID"); }
+        public void Set驾驶员人员IDNull() { this["驾驶员人员ID"] = global::System.Convert.DBNull; }
+        public int 押运员人员ID { get { return this.GetTyped<int>("押运员人员ID"); } set { this["押运员人员ID"] = value; } }
+        public bool Is押运员人员IDNull() { return this.IsNull("押运员人员ID"); }
+        public void Set押运员人员IDNull() { this["押运员人员ID"] = global::System.Convert.DBNull; }
     }
 
     [System.Serializable()]
