@@ -1,7 +1,7 @@
 // Stand-in for the ID card reader (a device; not part of the product): instead of reading the
 // card on the reader, it gives the fields of a card from a text file, one "名称=值" a line
 // (姓名, 身份证号, 住址, …). The file is IDCARD_FILE when that environment variable is set, else
-// card.txt beside this library.
+// card.txt beside the program.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -16,7 +16,7 @@ namespace IDCardReader
             get
             {
                 return Environment.GetEnvironmentVariable("IDCARD_FILE")
-                    ?? Path.Combine(Path.GetDirectoryName(typeof(CardReader).Assembly.Location), "card.txt");
+                    ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "card.txt");
             }
         }
 
