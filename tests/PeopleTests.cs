@@ -35,7 +35,7 @@ namespace Tests
                     Control editor = form is FrmEditDriver ? (Control)Ui.Field<ucEditDriver>(form, "ucEditDriver1") : form;
                     string kind = form is FrmEditDriver ? "驾驶" : form is FrmEditSuperCargo ? "押运" : "管理";
                     Ui.Field<TextBox>(editor, "tbx姓名").Text = kind + tag;
-                    Ui.Field<TextBox>(editor, "tbx身份证号").Text = "3701" + tag;
+                    Ui.Field<TextBox>(editor, "tbx身份证号").Text = "3701" + tag + (int)kind[0];
                     Ui.Field<TextBox>(editor, "tbx联系手机").Text = kind == "驾驶" ? "139" + tag : "";
                     if (form is FrmEditDriver) Ui.Field<TextBox>(editor, "tbx驾驶证号").Text = "驾驶证" + tag;
                     if (form is FrmEditSuperCargo) Ui.Field<TextBox>(editor, "tbx从业资格证号").Text = "资格证" + tag;
