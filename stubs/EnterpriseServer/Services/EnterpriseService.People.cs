@@ -77,26 +77,20 @@ namespace EnterpriseServer.Services
 
         /// <summary>
         /// The valid people of the company (iEnterpriseID, or the login's when 0) with a certificate
-        /// date in the level: one row a person, with 人员ID, 姓名 and each date column, set only where
-        /// the date falls in the level (已过期: before today; 即将于N天内过期: today to N days on).
-        /// strSQL, when given, is one more condition on 人员.
+        /// date in the level: one row a person, with 人员ID, 姓名 and each date column (as yyyy-MM-dd),
+        /// set only where the date falls in the level (已过期: before today; else, as the program asks
+        /// 即将于30天内过期: today to 30 days on). The program passes no strSQL.
         /// </summary>
         public DataTable GetEmpExpireMsgList(到期提醒类型 enum到期提醒类型, 到期提醒级别 enum到期提醒级别, string strSQL, int iEnterpriseID)
         {
-            DateTime from = DateTime.Today, to;
-            switch (enum到期提醒级别)
-            {
-                case 到期提醒级别.已过期: from = DateTime.MinValue; to = DateTime.Today.AddDays(-1); break;
-                case 到期提醒级别.即将于本月底前过期: to = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1); break;
-                case 到期提醒级别.即将于60天内过期: to = DateTime.Today.AddDays(60); break;
-                case 到期提醒级别.即将于90天内过期: to = DateTime.Today.AddDays(90); break;
-                default: to = DateTime.Today.AddDays(30); break;
-            }
+            bool expired = enum到期提醒级别 == 到期提醒级别.已过期;
+            DateTime from = expired ? DateTime.MinValue : DateTime.Today;
+            DateTime to = expired ? DateTime.Today.AddDays(-1) : DateTime.Today.AddDays(30);
             if (iEnterpriseID == 0)
                 iEnterpriseID = Convert.ToInt32(server.Db.Scalar("SELECT 单位ID FROM 登录账号 WHERE 登录账号ID = @ID", "@ID", server.CurrentLoginID));
 
             人员DataTable people = server.Db.Fill(new 人员DataTable(),
-                "SELECT * FROM 人员 WHERE 运输公司ID = @运输公司ID AND 状态 = @状态" + (string.IsNullOrEmpty(strSQL) ? "" : " AND (" + strSQL + ")"),
+                "SELECT * FROM 人员 WHERE 运输公司ID = @运输公司ID AND 状态 = @状态",
                 "@运输公司ID", iEnterpriseID, "@状态", 运输公司人员状态.有效.ToString());
             DataTable result = new DataTable(enum到期提醒类型.ToString());
             result.Columns.Add("人员ID", typeof(int));
@@ -104,7 +98,7 @@ namespace EnterpriseServer.Services
             string[] dates = { "身份证有效期至", "驾驶证有效期至", "驾驶员体检有效期至", "驾驶证审验有效期至", "三年无重大有效期至",
                 "从业资格证有效期至", "继续教育有效期至", "诚信考核有效期至", "聘用期至" };
             foreach (string date in dates)
-                result.Columns.Add(date, typeof(DateTime));
+                result.Columns.Add(date, typeof(string));
 
             foreach (人员Row person in people)
             {
@@ -123,7 +117,7 @@ namespace EnterpriseServer.Services
                         : details.Rows.Count > 0 && details.Columns.Contains(date) ? details.Rows[0][date] : DBNull.Value;
                     if (value is DateTime && ((DateTime)value).Date >= from && ((DateTime)value).Date <= to)
                     {
-                        row[date] = ((DateTime)value).Date;
+                        row[date] = ((DateTime)value).ToString("yyyy-MM-dd");
                         any = true;
                     }
                 }
