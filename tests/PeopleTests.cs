@@ -237,11 +237,7 @@ namespace Tests
                 Assert.Equal(0, CommonClass._BnsEnterprise.GetUserByID(newID).Count);
                 Assert.Equal(0, Ui.Field<人员DataTable>(list, "dt人员").Count);
 
-                人员DataTable dt人员 = new 人员DataTable();
-                人员Row person = CommonClass.Add人员Row(dt人员);
-                person.姓名 = "押运" + tag;
-                person.用户类型 = 运输公司人员类别.押运员.ToString();
-                Assert.Equal("OK", CommonClass._BnsEnterprise.SaveSuperCargos(dt人员, null));
+                人员Row person = SaveUser("押运", 运输公司人员状态.有效, 运输公司人员类别.押运员);
                 Select(list, Assert.Single(Search(list, tag)).人员ID);
                 ui.OnDialog = Answer(form =>
                 {
@@ -315,13 +311,13 @@ namespace Tests
         }
 
         /// <summary>A person of the company saved through the proxy, with his login.</summary>
-        private 人员Row SaveUser(string name, 运输公司人员状态 state)
+        private 人员Row SaveUser(string name, 运输公司人员状态 state, 运输公司人员类别 type = 运输公司人员类别.管理人员)
         {
             人员DataTable dt人员 = new 人员DataTable();
             人员Row person = CommonClass.Add人员Row(dt人员);
             person.姓名 = name + tag;
             person.用户名 = name + tag;
-            person.用户类型 = 运输公司人员类别.管理人员.ToString();
+            person.用户类型 = type.ToString();
             person.状态 = state.ToString();
             Assert.Equal("OK", CommonClass._BnsEnterprise.SaveUsers(dt人员));
             return person;
