@@ -114,7 +114,7 @@ namespace Common
             pictureBox1.Name = "pictureBox1";
             pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
             pictureBox1.TabStop = false;
-            toolStrip1.Dock = DockStyle.Bottom;
+            toolStrip1.Dock = DockStyle.Top;
             toolStrip1.Items.AddRange(new ToolStripItem[] { btn选择照片, btn拍照 });
             toolStrip1.Name = "toolStrip1";
             btn选择照片.Name = "btn选择照片";
