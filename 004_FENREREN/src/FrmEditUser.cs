@@ -7,6 +7,7 @@ namespace FENREREN
 {
     /// <summary>
     /// Adds, edits or shows a manager (管理人员 or 系统管理员) in the manner of FrmEditDriver.
+    /// FrmEditSuperCargo adds its 押运员 row through the protected virtual hooks.
     /// </summary>
     public class FrmEditUser : Form
     {
@@ -19,12 +20,14 @@ namespace FENREREN
         /// default, 用户新增) let him be edited.
         /// </summary>
         public Common.运输公司人员业务 BusinessType;
+        /// <summary>"人员信息" here, "押运员信息" in FrmEditSuperCargo: the group box and the save failure.</summary>
+        private readonly string strTitle;
         private ucSingleAttachment ucSingleAttachment1;
         private ToolStrip toolStrip1;
         private ToolStripButton btnClose;
         private ToolStripButton btnOK;
         private ToolStripButton btn身份证识别;
-        private GroupBox groupBox1;
+        protected GroupBox groupBox1;
         private IContainer components = null;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.NumericUpDown nud档案号;
@@ -43,8 +46,13 @@ namespace FENREREN
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.DateTimePicker dtp聘用期至;
 
-        public FrmEditUser()
+        public FrmEditUser() : this("人员信息")
         {
+        }
+
+        protected FrmEditUser(string title)
+        {
+            strTitle = title;
             InitializeComponent();
         }
 
@@ -54,7 +62,7 @@ namespace FENREREN
             ShowData();
         }
 
-        private void InitControls()
+        protected virtual void InitControls()
         {
             if (BusinessType == Common.运输公司人员业务.查看)
             {
@@ -68,7 +76,7 @@ namespace FENREREN
             ((Common.BaseUserControl)ucSingleAttachment1).ShowData();
         }
 
-        private void ShowData()
+        protected virtual void ShowData()
         {
             nud档案号.Value = dr人员.档案号;
             tbx姓名.Text = dr人员.姓名;
@@ -88,6 +96,8 @@ namespace FENREREN
         {
             if (tbx姓名.Text == "") return "请填写姓名！";
             if (tbx身份证号.Text == "") return "请填写身份证号！";
+            string text = CheckExtraData();
+            if (text != "OK") return text;
 
             dr人员.档案号 = (int)nud档案号.Value;
             dr人员.姓名 = tbx姓名.Text;
@@ -103,7 +113,34 @@ namespace FENREREN
             dr人员.修改人账号ID = CurrentLoginfo.CurrentLoginID;
             dr人员.修改人 = CurrentLoginfo.CurrentUserTrueName;
             dr人员.修改时间 = DateTime.Now;
+            GetExtraData();
             return "OK";
+        }
+
+        /// <summary>Checks the fields a derived form adds; runs before the first write.</summary>
+        protected virtual string CheckExtraData()
+        {
+            return "OK";
+        }
+
+        /// <summary>Writes the fields a derived form adds, after the person's.</summary>
+        protected virtual void GetExtraData()
+        {
+        }
+
+        protected virtual string SaveData()
+        {
+            return CommonClass._BnsEnterprise.SaveUsers((Common.EnterpriseService.Enterprise.人员DataTable)dr人员.Table.GetChanges());
+        }
+
+        protected virtual void AcceptChanges()
+        {
+            dr人员.Table.AcceptChanges();
+        }
+
+        protected virtual void RejectChanges()
+        {
+            dr人员.Table.RejectChanges();
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -117,14 +154,14 @@ namespace FENREREN
                     MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                text = CommonClass._BnsEnterprise.SaveUsers((Common.EnterpriseService.Enterprise.人员DataTable)dr人员.Table.GetChanges());
+                text = SaveData();
                 if (text != "OK")
                 {
-                    MessageBox.Show("“人员信息”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
+                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                     return;
                 }
-                dr人员.Table.AcceptChanges();
+                AcceptChanges();
                 btnOK.Enabled = false;
                 MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 DialogResult = DialogResult.OK;
@@ -143,7 +180,7 @@ namespace FENREREN
         private void FrmEditUser_FormClosing(object sender, FormClosingEventArgs e)
         {
             // As in FrmEditDriver: after a save nothing is pending; otherwise the edits are undone.
-            dr人员.Table.RejectChanges();
+            RejectChanges();
         }
 
         private void btn身份证识别_Click(object sender, EventArgs e)
@@ -252,7 +289,7 @@ namespace FENREREN
             groupBox1.Size = new System.Drawing.Size(917, 407);
             groupBox1.TabIndex = 18;
             groupBox1.TabStop = false;
-            groupBox1.Text = "人员信息";
+            groupBox1.Text = strTitle;
             this.label1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label1.Location = new System.Drawing.Point(6, 30);
             this.label1.Name = "label1";
