@@ -50,9 +50,9 @@ namespace Tests
         }
 
         /// <summary>Searches the picking dialog for the text and picks its first row.</summary>
-        private static void Pick(Form form, string box, string text)
+        private static void Pick(Form form, string text)
         {
-            Ui.Field<TextBox>(form, box).Text = text;
+            Ui.Field<TextBox>(form, "tbx查询").Text = text;
             Ui.Click(form, "btnSearch_Click");
             DataGridView grid = Ui.Field<DataGridView>(form, "dgvList");
             grid.Rows[0].Selected = true;
@@ -69,7 +69,7 @@ namespace Tests
             using (Ui ui = new Ui())
             using (FrmEditUserVcl form = new FrmEditUserVcl { dr人员 = owner })
             {
-                ui.OnDialog = dialog => Pick(dialog, "tbx车牌号码", "鲁V" + tag);
+                ui.OnDialog = dialog => Pick(dialog, "鲁V" + tag);
                 form.Show();
                 Ui.Click(form, "btn新增_Click");
                 Assert.Equal(owner.人员ID, Assert.Single(Follows(vehicle.车辆ID)).人员ID);
@@ -88,7 +88,7 @@ namespace Tests
             using (FrmEditVclUser form = new FrmEditVclUser { dr车辆 = vehicle })
             {
                 string name = owner.姓名;
-                ui.OnDialog = dialog => Pick(dialog, "tbx姓名", name);
+                ui.OnDialog = dialog => Pick(dialog, name);
                 ui.Answer = text => DialogResult.Yes;
                 form.Show();
                 Assert.Equal(1, Ui.Field<DataGridView>(form, "dgvList").Rows.Count);
@@ -114,7 +114,7 @@ namespace Tests
                 using (FrmSelectVehicle form = new FrmSelectVehicle { enum车辆查询范围 = scope })
                 {
                     form.Show();
-                    Ui.Field<TextBox>(form, "tbx车牌号码").Text = "鲁U" + tag;
+                    Ui.Field<TextBox>(form, "tbx查询").Text = "鲁U" + tag;
                     Ui.Click(form, "btnSearch_Click");
                     int[] offered = Ui.Field<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>()
                         .Select(r => ((车辆Row)((System.Data.DataRowView)r.DataBoundItem).Row).车辆ID).OrderBy(id => id).ToArray();
