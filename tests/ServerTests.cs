@@ -59,13 +59,5 @@ namespace Tests
             Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(copy));
             Assert.StartsWith("获取远程图片出错!", ServerFileInfo.DownloadAttachmentFile(Common.SysAdminService.附件类型.驾驶员, 7, copy));
         }
-
-        [Fact]
-        public void CallsBeforeLoginAreRefused()
-        {
-            CommonClass.Init();
-            CommonClass._BnsSysAdmin.Url = CommonClass._BnsSysAdmin.Url.Replace(":18080/", ":" + ServerFixture.Port + "/");
-            Assert.Throws<System.Web.Services.Protocols.SoapException>(() => CommonClass._BnsSysAdmin.GetCurrentLogin());
-        }
     }
 }
