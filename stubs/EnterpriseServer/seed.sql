@@ -49,11 +49,11 @@ INSERT INTO 功能 (功能ID, 系统ID, 功能名称, 类名, 参数) VALUES
 INSERT INTO 菜单功能 (菜单功能ID, 菜单ID, 功能ID, 序号) VALUES
   (1, 1, 1, 1), (2, 1, 2, 2), (3, 2, 3, 1), (4, 2, 4, 2), (5, 2, 5, 3);
 
--- Issue 13 (repair part): a saved vehicle of the repair company, which RepairExample opens in 查看.
+-- Repair part: a saved vehicle of the repair company, which RepairExample opens in 查看.
 INSERT INTO 维修车辆 (维修车辆ID, 维修企业ID, 车辆类别, 车属单位, 联系电话, 车牌号码, 车牌颜色, 道路运输证号, 核定载质量, 准牵引质量, 核定载客, VIN号, 发动机号码, 状态, 修改人账号ID, 修改人, 修改时间, 维修企业名称) VALUES
   (1, 1, '普通货物运输车', '济南示例运输有限公司', '0531-00000000', '鲁A10001', '黄色', '370100000001', 15000, 0, 3, 'LSVAA0000A0000001', 'E0000001', '有效', 2, '李维修', '2026-01-01 00:00:00', '济南示例汽车维修厂');
 
--- People (issues 9 and 10): the login ysgs is the company's 系统管理员 (人员 1); a driver whose
+-- People: the login ysgs is the company's 系统管理员 (人员 1); a driver whose
 -- licence runs out within 30 days, a supercargo whose certificate has run out, an applicant and
 -- a resignation request, each with his login (登录名 = 用户名, password 123456).
 UPDATE 人员 SET 用户类型 = '系统管理员', 档案号 = 1, 用户名 = 'ysgs', 联系电话 = '', 联系手机 = '13800000001',
