@@ -86,6 +86,7 @@ namespace Tests
             Assert.Contains("保存成功！", Run(new FrmEditTrailer { dr车辆 = CommonClass.Add车辆Row(dt) }, "ucEditor",
                 Typed(trailer, "黄色", "重型普通半挂车", "证" + trailer)));
             Assert.Equal("大型普通客车", Assert.Single(Find(plate)).车辆类型);
+            Assert.Equal(CurrentLoginfo.CurrentUserTrueName, Find(plate)[0].登记人);
             Assert.Equal("重型普通半挂车", Assert.Single(Find(trailer)).车辆类型);
 
             车辆DataTable found = Find(plate);
@@ -164,6 +165,20 @@ namespace Tests
             SelfDefinedOptions reopened = new SelfDefinedOptions();
             reopened.FillDropDownList(Common.EnterpriseService.自定义参数.GPS类型);
             Assert.Contains(option, reopened.Items.Cast<object>());
+
+            // The company's people (经办人) have no option set: a right-click opens nothing.
+            SelfDefinedOptions staff = new SelfDefinedOptions();
+            staff.FillStuffDropDownList();
+            int people = staff.Items.Count;
+            bool opened = false;
+            using (Ui ui = new Ui())
+            {
+                ui.OnDialog = form => { opened = true; form.Close(); };
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(staff, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0) });
+            }
+            Assert.False(opened);
+            Assert.Equal(people, staff.Items.Count);
         }
 
         [Fact]

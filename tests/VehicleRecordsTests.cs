@@ -60,26 +60,30 @@ namespace Tests
                 VehicleListTests.Search(list, "", tag, "");
                 Ui.Field<DataGridView>(list, "dgvList").Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["车辆ID"].Value == mine.车辆ID).Selected = true;
 
-                Assert.Equal(new[] { 1200.5m }, OpenMileAges(ui, list, form =>
+                // A number typed and not yet taken by its box is the record's before the next 新增.
+                Assert.Equal(new[] { 1200.5m, 0m }, OpenMileAges(ui, list, form =>
                 {
                     Ui.Click(form, "btnAdd_Click");
-                    Field<NumericUpDown>(form, "nud行驶里程").Value = 1200.5m;
+                    // Typed into Mono's inner text box, the number is not yet the box's Value.
+                    Field<NumericUpDown>(form, "nud行驶里程").Focus();
+                    Ui.Field<TextBox>(Field<NumericUpDown>(form, "nud行驶里程"), "txtView").Text = "1200.5";
+                    Ui.Click(form, "btnAdd_Click");
                     Ui.Click(form, "btnOk_Click");
                 }));
-                Assert.Equal(new[] { 3000m }, OpenMileAges(ui, list, form =>
+                Assert.Equal(new[] { 3000m, 0m }, OpenMileAges(ui, list, form =>
                 {
                     Field<NumericUpDown>(form, "nud行驶里程").Value = 3000m;
                     Ui.Click(form, "btnOk_Click");
                 }));
-                Assert.Equal(new[] { 3000m }, OpenMileAges(ui, list, form => { }));
+                Assert.Equal(new[] { 3000m, 0m }, OpenMileAges(ui, list, form => { }));
 
                 ui.Answer = text => DialogResult.Yes;
-                Assert.Empty(OpenMileAges(ui, list, form =>
+                Assert.Equal(new[] { 0m }, OpenMileAges(ui, list, form =>
                 {
                     Ui.Click(form, "btnDelete_Click");
                     Ui.Click(form, "btnOk_Click");
                 }));
-                Assert.Empty(OpenMileAges(ui, list, form => { }));
+                Assert.Equal(new[] { 0m }, OpenMileAges(ui, list, form => { }));
                 Assert.Contains("保存成功！", ui.Messages);
             }
         }

@@ -37,6 +37,8 @@ namespace Common
             row.运输公司ID = CurrentLoginfo.CurrentCorpID;
             row.运输公司名称 = _BnsEnterprise.GetEnterpriseByID(CurrentLoginfo.CurrentCorpID)[0].运输公司名称;
             row.状态 = 运输公司车辆状态.营运.ToString();
+            row.登记人 = CurrentLoginfo.CurrentUserTrueName;
+            row.登记时间 = DateTime.Now;
             row.修改人账号ID = CurrentLoginfo.CurrentLoginID;
             row.修改人 = CurrentLoginfo.CurrentUserTrueName;
             row.修改时间 = DateTime.Now;

@@ -109,6 +109,7 @@ namespace Common
 
         protected void btnAdd_Click(object sender, EventArgs e)
         {
+            base.Focus();
             try
             {
                 CommonClass.Add车辆记录Row(dt记录, dr车辆.车辆ID);

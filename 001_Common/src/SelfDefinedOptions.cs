@@ -66,12 +66,13 @@ namespace Common
             }
         }
         /// <summary>
-        /// 填充当前登录运输公司的人员姓名（经办人等）。
+        /// 填充当前登录运输公司的人员姓名（经办人等）。人员姓名没有可编辑的自定义参数，右键不再打开编辑窗口。
         /// </summary>
         public void FillStuffDropDownList()
         {
             if (!this.DesignMode)
             {
+                this.MouseDown -= this.SelfDefinedOptions_MouseDown;
                 this.Items.Clear();
                 this.Items.Add("");
 
