@@ -30,17 +30,7 @@ namespace Tests
             using (Form host = Host("人员管理", out list))
             using (Ui ui = new Ui())
             {
-                ui.OnDialog = Answer(form =>
-                {
-                    Control editor = form is FrmEditDriver ? (Control)Ui.Field<ucEditDriver>(form, "ucEditDriver1") : form;
-                    string kind = form is FrmEditDriver ? "驾驶" : form is FrmEditSuperCargo ? "押运" : "管理";
-                    Ui.Field<TextBox>(editor, "tbx姓名").Text = kind + tag;
-                    Ui.Field<TextBox>(editor, "tbx身份证号").Text = "3701" + tag + (int)kind[0];
-                    Ui.Field<TextBox>(editor, "tbx联系手机").Text = kind == "驾驶" ? "139" + tag : "";
-                    if (form is FrmEditDriver) Ui.Field<TextBox>(editor, "tbx驾驶证号").Text = "驾驶证" + tag;
-                    if (form is FrmEditSuperCargo) Ui.Field<TextBox>(editor, "tbx从业资格证号").Text = "资格证" + tag;
-                    Ui.Click(form, "btnOk_Click");
-                });
+                ui.OnDialog = Answer(form => AddPerson(form, kind => "3701" + tag + (int)kind[0]));
                 Ui.Click(list, "btn新增管理人员_Click");
                 Ui.Click(list, "btn新增驾驶员_Click");
                 Ui.Click(list, "btn新增押运员_Click");
@@ -91,12 +81,14 @@ namespace Tests
         }
 
         [Fact]
-        public void CertificatesThatHaveRunOutOrRunOutWithin30DaysAreInTheRemindersAndOpenThePerson()
+        public void CertificatesThatHaveRunOutOrRunOutByTheEndOfThisMonthAreInTheRemindersAndOpenThePerson()
         {
+            DateTime 月底 = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1);
             server.Login("ysgs");
             人员DataTable dt人员 = new 人员DataTable();
             人员Row person = CommonClass.Add人员Row(dt人员);
             person.姓名 = "提醒" + tag;
+            person.身份证号 = "ID" + person.人员ID;
             person.用户类型 = 运输公司人员类别.驾驶员.ToString();
             person.身份证有效期至 = person.聘用期至 = DateTime.Today.AddYears(5);
             驾驶员DataTable dt驾驶员 = new 驾驶员DataTable();
@@ -105,7 +97,8 @@ namespace Tests
             foreach (DataColumn column in dt驾驶员.Columns)
                 if (column.DataType == typeof(DateTime)) details[column] = DateTime.Today.AddYears(5);
             details.驾驶证有效期至 = DateTime.Today.AddDays(-1);
-            details.从业资格证有效期至 = DateTime.Today.AddDays(10);
+            details.从业资格证有效期至 = 月底;
+            details.驾驶员体检有效期至 = 月底.AddDays(1);
             Assert.Equal("OK", CommonClass._BnsEnterprise.SaveDrivers(dt人员, dt驾驶员));
 
             ucUserList_v2 list;
@@ -120,7 +113,7 @@ namespace Tests
                 string soon = ((DataRowView)rows[1].DataBoundItem)["提醒类别"].ToString();
                 Assert.StartsWith("提醒" + tag + "：驾驶证有效期至：", expired);
                 Assert.DoesNotContain("从业资格证", expired);
-                Assert.StartsWith("提醒" + tag + "：从业资格证有效期至：", soon);
+                Assert.Equal("提醒" + tag + "：从业资格证有效期至：" + 月底.ToString("yyyy-MM-dd") + " ", soon);
 
                 int opened = 0;
                 ui.OnDialog = Answer(form =>
@@ -262,6 +255,58 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void APersonWithTheIDNumberOfAnotherIsRefusedAndTheDialogStaysOpenToCorrectIt()
+        {
+            server.Login("ysgs");
+            人员Row existing = SaveUser("已有", 运输公司人员状态.有效);
+            ucUserList_v2 list;
+            using (Form host = Host("人员管理", out list))
+            using (Ui ui = new Ui())
+            {
+                int open = 0;
+                ui.OnDialog = Answer(form =>
+                {
+                    Control editor = AddPerson(form, kind => existing.身份证号);
+                    if (form.DialogResult == DialogResult.None && Ui.Field<TextBox>(editor, "tbx身份证号").Text == existing.身份证号)
+                        open++;
+                    if (!(form is FrmEditSuperCargo))
+                        form.Close();
+                    else
+                    {
+                        // Corrected in the same dialog, he is saved and logs in with his own number.
+                        Ui.Field<TextBox>(editor, "tbx身份证号").Text = "3701" + tag;
+                        Ui.Click(form, "btnOk_Click");
+                    }
+                });
+                Ui.Click(list, "btn新增管理人员_Click");
+                Ui.Click(list, "btn新增驾驶员_Click");
+                Ui.Click(list, "btn新增押运员_Click");
+                Assert.Equal(3, open);
+                Assert.Equal(3, ui.Messages.Count(m => m.EndsWith("【系统已存在身份证号为【" + existing.身份证号 + "】的人员档案，不允许重复建档！】")));
+                Assert.Equal(2, Search(list, tag).Count);
+            }
+            server.Login("3701" + tag);
+            Assert.Equal("押运" + tag, CurrentLoginfo.CurrentUserTrueName);
+        }
+
+        /// <summary>
+        /// Types a new person of the dialog's kind (管理, 驾驶 or 押运) with the ID number given for
+        /// the kind, then clicks 保存; gives the control that holds the person's fields.
+        /// </summary>
+        private Control AddPerson(Form form, Func<string, string> idNumber)
+        {
+            Control editor = form is FrmEditDriver ? (Control)Ui.Field<ucEditDriver>(form, "ucEditDriver1") : form;
+            string kind = form is FrmEditDriver ? "驾驶" : form is FrmEditSuperCargo ? "押运" : "管理";
+            Ui.Field<TextBox>(editor, "tbx姓名").Text = kind + tag;
+            Ui.Field<TextBox>(editor, "tbx身份证号").Text = idNumber(kind);
+            Ui.Field<TextBox>(editor, "tbx联系手机").Text = kind == "驾驶" ? "139" + tag : "";
+            if (form is FrmEditDriver) Ui.Field<TextBox>(editor, "tbx驾驶证号").Text = "驾驶证" + tag;
+            if (form is FrmEditSuperCargo) Ui.Field<TextBox>(editor, "tbx从业资格证号").Text = "资格证" + tag;
+            Ui.Click(form, "btnOk_Click");
+            return editor;
+        }
+
         /// <summary>
         /// Answers the ID card dialog with the stand-in's card; any other dialog gets the answer
         /// once the tick that found it is over, so that the windows it opens are found by the
@@ -317,6 +362,7 @@ namespace Tests
             人员Row person = CommonClass.Add人员Row(dt人员);
             person.姓名 = name + tag;
             person.用户名 = name + tag;
+            person.身份证号 = "ID" + person.人员ID;
             person.用户类型 = type.ToString();
             person.状态 = state.ToString();
             Assert.Equal("OK", CommonClass._BnsEnterprise.SaveUsers(dt人员));

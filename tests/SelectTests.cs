@@ -38,6 +38,7 @@ namespace Tests
             人员DataTable dt = new 人员DataTable();
             人员Row row = CommonClass.Add人员Row(dt);
             row.姓名 = name;
+            row.身份证号 = "ID" + row.人员ID;
             Assert.Equal("OK", CommonClass._BnsEnterprise.SaveUsers(dt));
             return row;
         }

@@ -57,11 +57,18 @@ namespace Tests
             server.Login("ysgs");
             string tag = DateTime.Now.Ticks.ToString().Substring(10);
             车辆DataTable dt = new 车辆DataTable();
+            DateTime 月底 = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1);
             车辆Row mine = NewVehicle(dt, "鲁A" + tag, tag);
-            mine.行驶证检验有效期至 = DateTime.Today.AddDays(-5);
-            mine.交强险有效期至 = DateTime.Today.AddDays(10);
-            mine.商业险有效期至 = DateTime.Today.AddDays(31);
+            mine.行驶证检验有效期至 = DateTime.Today.AddDays(-1);
+            mine.罐检有效期至 = 月底;
+            mine.交强险有效期至 = 月底;
+            mine.商业险有效期至 = 月底.AddDays(1);
             NewVehicle(dt, "鲁B" + tag, tag).运输公司ID = 2;
+            // A bus has no tank: its 罐检 date is no reminder.
+            车辆Row bus = NewVehicle(dt, "鲁C" + tag, tag);
+            bus.车主名称 = "客车" + tag;
+            bus.车辆类型 = "大型普通客车";
+            bus.罐检有效期至 = DateTime.Today.AddDays(-1);
             Assert.Equal("OK", CommonClass._BnsEnterprise.SaveVehicles(dt));
 
             using (Form host = new Form())
@@ -74,11 +81,11 @@ namespace Tests
                 DataGridView reminders = Ui.Field<DataGridView>(list, "dgvExpireList");
                 string[] texts = ((DataTable)reminders.DataSource).Rows.Cast<DataRow>()
                     .Where(r => r["车辆ID"].ToString() == mine.车辆ID.ToString()).Select(r => r["提醒类别"].ToString()).ToArray();
-                Assert.Equal(2, texts.Length);
-                Assert.StartsWith("鲁A" + tag + "：行驶证检验有效期至：", texts[0]);
-                Assert.DoesNotContain("强制报废日期", texts[0]);
-                Assert.StartsWith("鲁A" + tag + "：交强险有效期至：", texts[1]);
-                Assert.DoesNotContain("商业险", texts[1]);
+                Assert.Equal(new[] {
+                    "鲁A" + tag + "：行驶证检验有效期至：" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + " ",
+                    "鲁A" + tag + "：罐检有效期至：" + 月底.ToString("yyyy-MM-dd") + " ",
+                    "鲁A" + tag + "：交强险有效期至：" + 月底.ToString("yyyy-MM-dd") + " " }, texts);
+                Assert.DoesNotContain(((DataTable)reminders.DataSource).Rows.Cast<DataRow>(), r => r["车辆ID"].ToString() == bus.车辆ID.ToString());
 
                 string shown = null;
                 ui.OnDialog = form =>
@@ -102,7 +109,7 @@ namespace Tests
                 ui.Answer = text => DialogResult.Yes;
                 Ui.Click(list, "btn迁出_Click");
                 Assert.Equal("车辆迁出完成！", ui.Messages.Last());
-                Search(list, "", tag, "");
+                Search(list, "车主" + tag, tag, "");
                 Assert.Empty(grid.Rows);
             }
         }

@@ -107,8 +107,9 @@ namespace FENREREN
             dr人员.联系手机 = tbx联系手机.Text;
             dr人员.住址 = tbx住址.Text;
             dr人员.聘用期至 = dtp聘用期至.Value.Date;
-            // The person logs in with his ID number until he has another user name.
-            if (dr人员.用户名 == "")
+            // The person logs in with his ID number until he has another user name; a new one
+            // takes the number typed last, as a refused save leaves the dialog open to correct it.
+            if (dr人员.用户名 == "" || dr人员.RowState == System.Data.DataRowState.Added)
                 dr人员.用户名 = tbx身份证号.Text;
             dr人员.修改人账号ID = CurrentLoginfo.CurrentLoginID;
             dr人员.修改人 = CurrentLoginfo.CurrentUserTrueName;

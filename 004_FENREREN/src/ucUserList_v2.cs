@@ -126,7 +126,7 @@ namespace FENREREN
             //后台代码——加载到期提醒
             DataTable dt1 = CommonClass._BnsEnterprise.GetEmpExpireMsgList(到期提醒类型.人员证件到期提醒, 到期提醒级别.已过期, "", 0);
             // Expired rows come first, then soon-expiring ones, in one table.
-            dt1.Merge(CommonClass._BnsEnterprise.GetEmpExpireMsgList(到期提醒类型.人员证件到期提醒, 到期提醒级别.即将于30天内过期, "", 0));
+            dt1.Merge(CommonClass._BnsEnterprise.GetEmpExpireMsgList(到期提醒类型.人员证件到期提醒, 到期提醒级别.即将于本月底前过期, "", 0));
             foreach (DataRow dr in dt1.Rows)
             {
                 // DBNull.ToString() is "", so null and empty columns are both skipped. A row with

@@ -91,7 +91,7 @@ namespace FENREREN
 
             // The expired and soon-expiring results share one schema, so merging puts both in one
             // table. Expired rows come first.
-            dtVclMsg.Merge(CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆证件到期提醒, 到期提醒级别.即将于30天内过期, "", 0));
+            dtVclMsg.Merge(CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆证件到期提醒, 到期提醒级别.即将于本月底前过期, "", 0));
 
             foreach (DataRow dr in dtVclMsg.Rows)
             {
@@ -112,7 +112,7 @@ namespace FENREREN
             //险种过期信息
             DataTable dtVclInsuranceMsg = CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆保险到期提醒, 到期提醒级别.已过期, "", 0);
 
-            dtVclInsuranceMsg.Merge(CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆保险到期提醒, 到期提醒级别.即将于30天内过期, "", 0));
+            dtVclInsuranceMsg.Merge(CommonClass._BnsEnterprise.GetVclExpireMsgList(到期提醒类型.车辆保险到期提醒, 到期提醒级别.即将于本月底前过期, "", 0));
 
             // Insurance lines are added after the vehicle lines. A vehicle with items in both
             // groups appears twice, once per group.

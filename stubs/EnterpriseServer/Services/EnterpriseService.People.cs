@@ -16,10 +16,22 @@ namespace EnterpriseServer.Services
     {
         private const string 初始密码 = "123456";
 
+        /// <summary>
+        /// A person's 用户名, and so his login name, is his ID number: a new or changed person whose
+        /// 身份证号 another person already has is refused, and nothing is saved.
+        /// </summary>
         public string SaveUsers(人员DataTable dt)
         {
             if (dt == null)
                 return "OK";
+            foreach (人员Row row in dt)
+            {
+                if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified && !Equals(row["身份证号", DataRowVersion.Original], row.身份证号))
+                {
+                    if (server.Db.Scalar("SELECT 人员ID FROM 人员 WHERE 身份证号 = @身份证号 AND 人员ID <> @人员ID", "@身份证号", row.身份证号, "@人员ID", row.人员ID) != null)
+                        return "系统已存在身份证号为【" + row.身份证号 + "】的人员档案，不允许重复建档！";
+                }
+            }
             server.Db.Save(dt);
             foreach (人员Row row in dt)
             {
@@ -31,13 +43,17 @@ namespace EnterpriseServer.Services
 
         public string SaveDrivers(人员DataTable dt人员, 驾驶员DataTable dt驾驶员)
         {
-            SaveUsers(dt人员);
+            string text = SaveUsers(dt人员);
+            if (text != "OK")
+                return text;
             return dt驾驶员 == null ? "OK" : server.Db.Save(dt驾驶员);
         }
 
         public string SaveSuperCargos(人员DataTable dt人员, 押运员DataTable dt押运员)
         {
-            SaveUsers(dt人员);
+            string text = SaveUsers(dt人员);
+            if (text != "OK")
+                return text;
             return dt押运员 == null ? "OK" : server.Db.Save(dt押运员);
         }
 
@@ -78,14 +94,12 @@ namespace EnterpriseServer.Services
         /// <summary>
         /// The valid people of the company (iEnterpriseID, or the login's when 0) with a certificate
         /// date in the level: one row a person, with 人员ID, 姓名 and each date column (as yyyy-MM-dd),
-        /// set only where the date falls in the level (已过期: before today; else, as the program asks
-        /// 即将于30天内过期: today to 30 days on). The program passes no strSQL.
+        /// set only where the date falls in the level (see 到期区间). The program passes no strSQL.
         /// </summary>
         public DataTable GetEmpExpireMsgList(到期提醒类型 enum到期提醒类型, 到期提醒级别 enum到期提醒级别, string strSQL, int iEnterpriseID)
         {
-            bool expired = enum到期提醒级别 == 到期提醒级别.已过期;
-            DateTime from = expired ? DateTime.MinValue : DateTime.Today;
-            DateTime to = expired ? DateTime.Today.AddDays(-1) : DateTime.Today.AddDays(30);
+            DateTime from, to;
+            到期区间(enum到期提醒级别, out from, out to);
             if (iEnterpriseID == 0)
                 iEnterpriseID = Convert.ToInt32(server.Db.Scalar("SELECT 单位ID FROM 登录账号 WHERE 登录账号ID = @ID", "@ID", server.CurrentLoginID));
 

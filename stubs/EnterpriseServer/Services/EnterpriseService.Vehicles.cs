@@ -14,10 +14,11 @@ namespace EnterpriseServer.Services
         private static readonly string[] 车辆保险日期 = { "交强险有效期至", "商业险有效期至", "承运人责任险有效期至", "公路货物险有效期至" };
 
         /// <summary>
-        /// One row (车辆ID, 车牌号码 and the dates of the type) per vehicle of the company that has a
-        /// date of the level: 已过期 before today, 即将于30天内过期 from today to 30 days on. Only
-        /// those dates are filled; the others stay empty. The company is iEnterpriseID, or the
-        /// login's when it is 0. No caller gives strSQL.
+        /// One row (车辆ID, 车牌号码 and the dates of the type, as yyyy-MM-dd) per vehicle of the
+        /// company that has a date of the level (see 到期区间). Only those dates are filled; the
+        /// others stay empty. 罐检有效期至 counts only for tank vehicles (车辆类型 holds 罐), as in
+        /// ucEditVehicle. The company is iEnterpriseID, or the login's when it is 0. No caller
+        /// gives strSQL.
         /// </summary>
         public DataTable GetVclExpireMsgList(到期提醒类型 enum到期提醒类型, 到期提醒级别 enum到期提醒级别, string strSQL, int iEnterpriseID)
         {
@@ -30,18 +31,7 @@ namespace EnterpriseServer.Services
                 throw new NotSupportedException("服务器尚未提供此到期提醒类型：" + enum到期提醒类型);
 
             DateTime from, to;
-            if (enum到期提醒级别 == 到期提醒级别.已过期)
-            {
-                from = DateTime.MinValue;
-                to = DateTime.Today.AddDays(-1);
-            }
-            else if (enum到期提醒级别 == 到期提醒级别.即将于30天内过期)
-            {
-                from = DateTime.Today;
-                to = DateTime.Today.AddDays(30);
-            }
-            else
-                throw new NotSupportedException("服务器尚未提供此到期提醒级别：" + enum到期提醒级别);
+            到期区间(enum到期提醒级别, out from, out to);
 
             if (iEnterpriseID == 0)
                 iEnterpriseID = server.GetByID(new 登录账号DataTable(), server.CurrentLoginID)[0].单位ID;
@@ -51,19 +41,19 @@ namespace EnterpriseServer.Services
             result.Columns.Add("车辆ID", typeof(int));
             result.Columns.Add("车牌号码", typeof(string));
             foreach (string column in columns)
-                result.Columns.Add(column, typeof(DateTime));
+                result.Columns.Add(column, typeof(string));
             foreach (车辆Row vehicle in vehicles)
             {
                 DataRow row = result.NewRow();
                 bool due = false;
                 foreach (string column in columns)
                 {
-                    if (vehicle.IsNull(column))
+                    if (vehicle.IsNull(column) || column == "罐检有效期至" && !vehicle["车辆类型"].ToString().Contains("罐"))
                         continue;
                     DateTime date = ((DateTime)vehicle[column]).Date;
                     if (date >= from && date <= to)
                     {
-                        row[column] = date;
+                        row[column] = date.ToString("yyyy-MM-dd");
                         due = true;
                     }
                 }
@@ -75,6 +65,26 @@ namespace EnterpriseServer.Services
             }
             result.AcceptChanges();
             return result;
+        }
+
+        /// <summary>
+        /// The dates of a level: 已过期 before today; 即将于本月底前过期 from today to the last day of
+        /// this month, as the reminder boxes' captions say.
+        /// </summary>
+        private static void 到期区间(到期提醒级别 enum到期提醒级别, out DateTime from, out DateTime to)
+        {
+            if (enum到期提醒级别 == 到期提醒级别.已过期)
+            {
+                from = DateTime.MinValue;
+                to = DateTime.Today.AddDays(-1);
+            }
+            else if (enum到期提醒级别 == 到期提醒级别.即将于本月底前过期)
+            {
+                from = DateTime.Today;
+                to = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1);
+            }
+            else
+                throw new NotSupportedException("服务器尚未提供此到期提醒级别：" + enum到期提醒级别);
         }
     }
 }
