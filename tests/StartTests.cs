@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -66,6 +68,84 @@ namespace Tests
                 Assert.Equal(new[] { "车辆管理:车辆档案,车辆导入", "人员管理:人员档案,注册审核,离职审核", "系统:" }, menus);
                 Assert.IsType<ucUserList_v2>(screen);
                 Assert.Equal("人员管理", ((Common.BaseUserControl)screen).Parameter1);
+            }
+        }
+
+        /// <summary>
+        /// A start as Program.Main makes it, with Common's proxies on the test server: the login window
+        /// is answered by login, the main window is closed as soon as it opens.
+        /// </summary>
+        private static void Start(Action<FrmLogin> login)
+        {
+            ApplicationSettingsBase proxies = Settings(typeof(CommonClass));
+            foreach (SettingsProperty setting in proxies.Properties)
+                proxies[setting.Name] = ((string)setting.DefaultValue).Replace(":18080/", ":" + ServerFixture.Port + "/");
+            using (Ui ui = new Ui())
+            using (FrmInitData init = new FrmInitData())
+            {
+                ui.OnDialog = form =>
+                {
+                    if (form is FrmLogin)
+                        login((FrmLogin)form);
+                    else
+                        form.Close();
+                };
+                Run(init, "FrmInitData_Load", EventArgs.Empty);
+                BackgroundWorker bw = Ui.Field<BackgroundWorker>(init, "bw");
+                while (bw.IsBusy)
+                    Application.DoEvents();
+            }
+        }
+
+        /// <summary>The settings of the assembly of the type (Properties.Settings.Default).</summary>
+        private static ApplicationSettingsBase Settings(Type type)
+        {
+            return (ApplicationSettingsBase)type.Assembly.GetType(type.Namespace + ".Properties.Settings").GetProperty("Default").GetValue(null);
+        }
+
+        [Fact]
+        public void ARememberedPasswordIsKeptEncryptedAndFilledInAtTheNextStart()
+        {
+            Start(login =>
+            {
+                login.UserName = "ysgs";
+                login.Password = "123456";
+                login.IsRememberPassword = true;
+                Ui.Click(login, "btnOK_Click");
+            });
+            string saved = (string)Settings(typeof(FrmInitData))["Password"];
+            Assert.NotEqual("", saved);
+            Assert.DoesNotContain("123456", saved);
+
+            string filledIn = null;
+            Start(login =>
+            {
+                filledIn = login.Password;
+                Ui.Click(login, "btnOK_Click");
+            });
+            Assert.Equal("123456", filledIn);
+        }
+
+        /// <summary>A service that does not answer stops the start: its message, and no main window.</summary>
+        [Fact]
+        public void ALoadThatFailsOpensNoMainWindow()
+        {
+            server.Login("ysgs");
+            CommonClass._BnsEnterprise.Url = "http://127.0.0.1:1/EnterpriseService.asmx";
+            using (Ui ui = new Ui())
+            using (FrmInitData init = new FrmInitData())
+            {
+                DoWorkEventArgs work = new DoWorkEventArgs(null);
+                Run(init, "bw_DoWork", work);
+                Assert.Single(ui.Messages);
+                bool opened = false;
+                ui.OnDialog = form =>
+                {
+                    opened = true;
+                    form.Close();
+                };
+                Run(init, "bw_RunWorkerCompleted", new RunWorkerCompletedEventArgs(null, null, work.Cancel));
+                Assert.False(opened);
             }
         }
 

@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Common;
 using EnterpriseService = Common.EnterpriseService;
@@ -35,7 +37,7 @@ namespace FENREREN
             FrmLogin frmLogin = new FrmLogin();
             frmLogin.AppVersion = this.ProductVersion;
             frmLogin.UserName = FENREREN.Properties.Settings.Default.UserName;
-            frmLogin.Password = FENREREN.Properties.Settings.Default.Password;
+            frmLogin.Password = UnprotectPassword(FENREREN.Properties.Settings.Default.Password);
             frmLogin.IsRememberPassword = FENREREN.Properties.Settings.Default.RememberPassword;
             frmLogin.IsAutoLogin = FENREREN.Properties.Settings.Default.AutoLogin;
             frmLogin.CopyRightText = "示例软件有限公司版权所有(C) 销售负责人：王经理 QQ：000000000 电话：00000000000";
@@ -50,12 +52,13 @@ namespace FENREREN
                 FENREREN.Properties.Settings.Default.RememberPassword = frmLogin.IsRememberPassword;
                 FENREREN.Properties.Settings.Default.AutoLogin = frmLogin.IsAutoLogin;
                 if (frmLogin.IsRememberPassword)
-                    FENREREN.Properties.Settings.Default.Password = frmLogin.Password;
+                    // Kept encrypted for this user of this machine (DPAPI), not as plain text.
+                    FENREREN.Properties.Settings.Default.Password = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(frmLogin.Password), null, DataProtectionScope.CurrentUser));
                 else
                     FENREREN.Properties.Settings.Default.Password = "";
                 FENREREN.Properties.Settings.Default.Save();
 
-                frmLogin.Close();
+                frmLogin.Dispose();
             #endregion
 
             try
@@ -154,6 +157,21 @@ namespace FENREREN
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                // The main window needs all of this data: a failed load ends the start.
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>The remembered password, or "" when none was saved or it cannot be decrypted here.</summary>
+        private static string UnprotectPassword(string saved)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return "";
             }
         }
 
@@ -165,6 +183,11 @@ namespace FENREREN
 
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled)
+            {
+                this.Close();
+                return;
+            }
             try
             {
                 this.Hide();
