@@ -137,7 +137,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ImportRefusesAWrongPlateColourAndAPlateTheCompanyHas()
+        public void ImportRefusesAWrongPlateColourAPlateTheCompanyHasAndAPlateOrPermitTwiceInTheFile()
         {
             string plate = "鲁X" + tag;
             string[] messages = Import(ImportFile("colour", new[] { plate, "白色", "VIN" + tag }));
@@ -152,6 +152,14 @@ namespace Tests
             messages = Import(ImportFile("again", new[] { plate, "黄色", "VIN" + tag }));
             Assert.Equal(new[] { "系统已存在车牌号码【" + plate + "】及车牌颜色【黄色】的车辆档案，不允许重复导入，请修改！" }, messages);
             Assert.Single(Vehicles(plate));
+
+            // The permit number is the plate less its first two characters.
+            string twice = "鲁Y" + tag;
+            messages = Import(ImportFile("twice", new[] { twice, "黄色", "VIN1" + tag }, new[] { twice, "黄色", "VIN2" + tag }));
+            Assert.Equal(new[] { "导入文件中车牌号码【" + twice + "】及车牌颜色【黄色】的车辆重复，不允许重复导入，请修改！" }, messages);
+            messages = Import(ImportFile("permit", new[] { twice, "黄色", "VIN1" + tag }, new[] { "沪Y" + tag, "蓝色", "VIN2" + tag }));
+            Assert.Equal(new[] { "导入文件中道路运输证号【" + tag + "】的车辆重复，不允许重复导入，请修改！" }, messages);
+            Assert.Empty(Vehicles(twice));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Common;
@@ -75,6 +76,9 @@ namespace FENREREN
 
             
             #region 校验所有数据合法性
+            // The plates with their colours and the permit numbers of the rows checked so far.
+            HashSet<string> set车牌 = new HashSet<string>();
+            HashSet<string> set道路运输证号 = new HashSet<string>();
             foreach (DataRow dr in dtSource.Rows)
             {
                 // A DBNull cell's ToString() gives an empty string, so a blank cell counts as
@@ -172,7 +176,17 @@ namespace FENREREN
                     return;
                 }
 
-                //车牌号码及颜色、道路运输证号都是不能重复的
+                //车牌号码及颜色、道路运输证号都是不能重复的，在文件中也不能重复
+                if (!set车牌.Add(dr["车牌号码"].ToString() + "（" + dr["车牌颜色"].ToString() + "）"))
+                {
+                    MessageBox.Show("导入文件中车牌号码【" + dr["车牌号码"].ToString() + "】及车牌颜色【" + dr["车牌颜色"].ToString() + "】的车辆重复，不允许重复导入，请修改！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (!set道路运输证号.Add(dr["道路运输证号"].ToString()))
+                {
+                    MessageBox.Show("导入文件中道路运输证号【" + dr["道路运输证号"].ToString() + "】的车辆重复，不允许重复导入，请修改！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 SysAdmin.查询条件DataTable dt查询条件 = new SysAdmin.查询条件DataTable();
                 dt查询条件.Add查询条件Row("车牌号码 = @车牌号码", "@车牌号码", dr["车牌号码"].ToString());
                 dt查询条件.Add查询条件Row("车牌颜色 = @车牌颜色", "@车牌颜色", dr["车牌颜色"].ToString());
@@ -251,6 +265,12 @@ namespace FENREREN
             strResult = CommonClass._BnsEnterprise.SaveVehicleTecParams(dtVclTecParam);
             if (strResult != "OK")
             {
+                // The vehicles are taken back out, so that no vehicle stays without its VIN and the
+                // file can be imported again.
+                dtVehicles.AcceptChanges();
+                foreach (Enterprise.车辆Row row in dtVehicles)
+                    row.Delete();
+                CommonClass._BnsEnterprise.SaveVehicles(dtVehicles);
                 MessageBox.Show("“车辆技术参数”导入失败！错误信息为：【" + strResult + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
