@@ -69,6 +69,7 @@ namespace Tests
             bus.车主名称 = "客车" + tag;
             bus.车辆类型 = "大型普通客车";
             bus.罐检有效期至 = DateTime.Today.AddDays(-1);
+            bus.状态 = "停运";
             Assert.Equal("OK", CommonClass._BnsEnterprise.SaveVehicles(dt));
 
             using (Form host = new Form())
@@ -111,6 +112,34 @@ namespace Tests
                 Assert.Equal("车辆迁出完成！", ui.Messages.Last());
                 Search(list, "车主" + tag, tag, "");
                 Assert.Empty(grid.Rows);
+
+                // The blank status is every status: the bus, 停运, is found.
+                Ui.Field<ComboBox>(list, "cbb车辆状态").SelectedIndex = 0;
+                Search(list, "", tag, "");
+                Assert.Equal(bus.车辆ID, (int)Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["车辆ID"].Value);
+            }
+        }
+
+        [Fact]
+        public void ThePanelKeepsNoTankFieldsOfTheVehicleShownBefore()
+        {
+            server.Login("ysgs");
+            车辆DataTable dt = new 车辆DataTable();
+            车辆Row tank = NewVehicle(dt, "鲁A0002", "罐");
+            tank.罐体材质 = "碳钢";
+            tank.容积1 = 12.5m;
+            车辆Row bus = NewVehicle(dt, "鲁A0003", "客");
+            bus.车辆类型 = "大型普通客车";
+            using (Form host = new Form())
+            {
+                ucShowVehicle panel = new ucShowVehicle();
+                host.Controls.Add(panel);
+                host.Show();
+                panel.ShowData(tank);
+                Assert.Equal("碳钢", Ui.Field<TextBox>(panel, "tbx罐体材质").Text);
+                panel.ShowData(bus);
+                Assert.Equal(new[] { "", "", "" }, new[] { "tbx罐体材质", "tbx罐检日期", "tbx罐检有效期至" }.Select(name => Ui.Field<TextBox>(panel, name).Text));
+                Assert.Equal(0m, Ui.Field<NumericUpDown>(panel, "nud总容积").Value);
             }
         }
 

@@ -64,8 +64,8 @@ namespace FENREREN
                 this.tbx卫星定位装置类型.Text = dr车辆.卫星定位装置类型;
                 this.tbx危险标志灯编号.Text = dr车辆.危险标志灯编号;
                 this.tbx经办人.Text = dr车辆.经办人;
-                // Only types containing "罐" set the tank fields; for other rows those fields keep
-                // whatever an earlier call put there.
+                // Only types containing "罐" have the tank fields; for other rows they are emptied,
+                // so that nothing of an earlier tank vehicle stays on the panel.
                 if (dr车辆.车辆类型.Contains("罐"))
                 {
                     this.tbx罐体材质.Text = dr车辆.罐体材质;
@@ -74,6 +74,15 @@ namespace FENREREN
                     this.nud容积1.Value = dr车辆.容积1;
                     this.nud容积2.Value = dr车辆.容积2;
                     this.nud容积3.Value = dr车辆.容积3;
+                }
+                else
+                {
+                    this.tbx罐体材质.Text = "";
+                    this.tbx罐检日期.Text = "";
+                    this.tbx罐检有效期至.Text = "";
+                    this.nud容积1.Value = 0;
+                    this.nud容积2.Value = 0;
+                    this.nud容积3.Value = 0;
                 }
                 
                

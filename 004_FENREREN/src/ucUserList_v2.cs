@@ -97,9 +97,9 @@ namespace FENREREN
             // A blank type gives '%%' and matches every type; a chosen type matches any 用户类型 that
             // contains its text.
             dtCond.Add查询条件Row("用户类型 like @用户类型", "@用户类型", "%" + cbb用户类型.Text + "%");
-            // Equality, not like: the blank entry in the status list matches only rows whose
-            // status is empty, not every status.
-            dtCond.Add查询条件Row("状态 = @状态", "@状态", cbb人员状态.Text);
+            // Equality, not like; the blank entry in the status list stands for every status.
+            if (cbb人员状态.Text != "")
+                dtCond.Add查询条件Row("状态 = @状态", "@状态", cbb人员状态.Text);
 
             // Clearing and merging keeps the same table instance that dgvList is bound to, so the
             // data source and the DefaultView sort survive each search.
@@ -148,9 +148,7 @@ namespace FENREREN
             }
             dgvExpireList.AutoGenerateColumns = false;
             dgvExpireList.DataSource = dt;
-            // This writes the reminder count into the caption of the search result box; the next
-            // search replaces it.
-            groupBox2.Text = string.Format("查询结果，合计{0}条记录。", dt.Rows.Count);
+            groupBox3.Text = string.Format("已过期及本月底前即将到期的人员证件，合计{0}条记录。", dt.Rows.Count);
         }
 
         #endregion
@@ -543,6 +541,12 @@ namespace FENREREN
             DataRowView drv = (DataRowView)this.dgvExpireList.SelectedRows[0].DataBoundItem;
             //按所选人员ID获取人员信息
             人员DataTable t = CommonClass._BnsEnterprise.GetUserByID(Convert.ToInt32(drv["人员ID"]));
+            // The person may have been deleted since the list was loaded.
+            if (t.Count == 0)
+            {
+                MessageBox.Show("人员信息已删除，不能查看详情！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
+            }
             FrmShowUser frmShow = new FrmShowUser();
             frmShow.Text = "查看人员信息";
             frmShow.dr人员 = t[0];

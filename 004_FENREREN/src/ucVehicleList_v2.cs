@@ -66,7 +66,9 @@ namespace FENREREN
             querys.Add查询条件Row("车主名称 like @车主名称", "@车主名称", "%" + this.tbx车主名称.Text + "%");
             querys.Add查询条件Row("车牌号码 like @车牌号码", "@车牌号码", "%" + this.tbx车牌号码.Text + "%");
             querys.Add查询条件Row("道路运输证号 like @道路运输证号", "@道路运输证号", "%" + this.tbx道路运输证号.Text + "%");
-            querys.Add查询条件Row("状态 = @状态", "@状态", this.cbb车辆状态.Text);
+            // The blank entry stands for every status.
+            if (this.cbb车辆状态.Text != "")
+                querys.Add查询条件Row("状态 = @状态", "@状态", this.cbb车辆状态.Text);
 
             // The rows are cleared and merged into the same table instead of binding a new one, so
             // the grid binding and the 档案号 sort set in InitControls are kept.
@@ -131,7 +133,7 @@ namespace FENREREN
             // up.
             this.dgvExpireList.AutoGenerateColumns = false;
             this.dgvExpireList.DataSource = dtMsgList;
-            this.groupBox2.Text = string.Format("查询结果，合计{0}条记录。", dtMsgList.Rows.Count);
+            this.groupBox3.Text = string.Format("已过期及本月底前即将到期的车辆证件和保险，合计{0}条记录。", dtMsgList.Rows.Count);
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
@@ -231,9 +233,15 @@ namespace FENREREN
             // fetched by ID because the expiry list holds only the ID and message text.
             Common.EnterpriseService.Enterprise.车辆DataTable dt车辆 = CommonClass._BnsEnterprise.GetVehicleByID(Convert.ToInt32(dv["车辆ID"]));
 
+            // The vehicle may have been deleted since the list was loaded.
+            if (dt车辆.Count == 0)
+            {
+                MessageBox.Show("车辆信息已删除，不能查看详情！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
+            }
+
             FrmShowVehicle frm = new FrmShowVehicle();
             frm.Text = "查看车辆信息";
-            // This expects the ID to still exist. An empty result makes the [0] index throw.
             frm.dr车辆 = dt车辆[0];
             frm.ShowDialog();
         }
