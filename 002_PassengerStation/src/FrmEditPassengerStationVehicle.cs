@@ -146,6 +146,9 @@ namespace PassengerStation
                 MessageBox.Show("“车辆信息”保存失败！错误信息为：【" + strError + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            // Accept as soon as the server holds the row, so that a failed log does not let
+            // FormClosing roll back what was saved. A failed save leaves the row dirty.
+            dr客运站安全例检车辆.Table.AcceptChanges();
 
             strError = AddLog();
             if (strError != "OK")
@@ -153,9 +156,6 @@ namespace PassengerStation
                 MessageBox.Show("保存日志失败！错误信息为：" + strError, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // Accept only after both save and log return "OK". Any earlier return leaves the row
-            // dirty, so FormClosing rolls it back.
-            dr客运站安全例检车辆.Table.AcceptChanges();
 
             MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Setting DialogResult closes the modal dialog, which runs FormClosing.

@@ -111,6 +111,7 @@ namespace FENREREN
                 // The row was written directly, so the editor is refreshed from it.
                 ucEditDriver1.ShowData(dr人员, dt驾驶员);
             }
+            frmRecognizeIDCard.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -145,16 +145,16 @@ namespace FENREREN
                 MessageBox.Show("“车辆信息”保存失败！错误信息为：【" + str错误信息 + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            // This must run before DialogResult closes the form, or FormClosing would reject the
+            // saved values. It runs as soon as the server holds them, so that a failed log neither
+            // resends nor reverts them.
+            dr客运站安全例检车辆.Table.AcceptChanges();
             str错误信息 = AddLog();
             if (str错误信息 != "OK")
             {
                 MessageBox.Show("保存日志失败！错误信息为：" + str错误信息, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // This must run before DialogResult closes the form, or FormClosing would reject the
-            // saved values. It runs only once both the save and the log succeed. After a log
-            // failure the changes stay pending, so closing reverts the local row.
-            dr客运站安全例检车辆.Table.AcceptChanges();
             MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             DialogResult = DialogResult.OK;
         }

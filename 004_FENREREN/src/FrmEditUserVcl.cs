@@ -167,6 +167,7 @@ namespace FENREREN
                 string strMsg = CommonClass._BnsEnterprise.SaveVehicleUsers((EnterpriseService.Enterprise.关注车辆DataTable)dt关注车辆.GetChanges());
                 if (strMsg != "OK")
                 {
+                    dt关注车辆.RejectChanges();
                     MessageBox.Show("无法设置本车车主！错误原因：" + strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
                 else

@@ -164,6 +164,7 @@ namespace FENREREN
                     SaveVehicleUsers((关注车辆DataTable)this.dt关注车辆.GetChanges());
                 if (sRet != "OK")
                 {
+                    this.dt关注车辆.RejectChanges();
                     MessageBox.Show("无法设置本车车主！错误原因：" + sRet, "出错提示",
                        MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;

@@ -205,7 +205,8 @@ namespace FENREREN
             dt查询.Add查询条件Row("道路运输证号 = @道路运输证号", "@道路运输证号", this.tbx道路运输证号.Text);
             dt查询.Add查询条件Row("车辆ID <> @车辆ID", "@车辆ID", dr车辆.车辆ID.ToString());
             dt车辆 = CommonClass._BnsEnterprise.GetVehiclesByConditions(dt查询);
-            if (dt车辆.Count > 0) return "本公司已存在道路运输证号为【" + this.tbx道路运输证号.Text + "】的营运车辆，不允许重复建档！";
+            // An empty permit number is none, and matches no other vehicle.
+            if (this.tbx道路运输证号.Text != "" && dt车辆.Count > 0) return "本公司已存在道路运输证号为【" + this.tbx道路运输证号.Text + "】的营运车辆，不允许重复建档！";
             
             // No decimal places and a maximum of 1000000, so the value always fits an int.
             dr车辆.档案号 = (int)this.nud档案号.Value;
@@ -283,6 +284,7 @@ namespace FENREREN
             {
                 this.tbx经营范围.Text = frm.SelectedItemText;
             }
+            frm.Dispose();
         }
 
         /// <summary> 

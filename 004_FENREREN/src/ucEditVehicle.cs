@@ -250,7 +250,8 @@ namespace FENREREN
             dt条件.Add查询条件Row("车辆ID <> @车辆ID", "@车辆ID", dr车辆.车辆ID.ToString());
 
             dt车辆 = CommonClass._BnsEnterprise.GetVehiclesByConditions(dt条件);
-            if (dt车辆.Count > 0) return "本公司已存在道路运输证号为【" + tbx道路运输证号.Text + "】的营运车辆，不允许重复建档！";
+            // An empty permit number is none, and matches no other vehicle.
+            if (tbx道路运输证号.Text != "" && dt车辆.Count > 0) return "本公司已存在道路运输证号为【" + tbx道路运输证号.Text + "】的营运车辆，不允许重复建档！";
 
             // DecimalPlaces is 0 and Maximum is 1000000, so the value fits an int.
             dr车辆.档案号 = (int)nud档案号.Value;
@@ -341,6 +342,7 @@ namespace FENREREN
             {
                 tbx经营范围.Text = frm.SelectedItemText;
             }
+            frm.Dispose();
         }
 
         /// <summary> 
