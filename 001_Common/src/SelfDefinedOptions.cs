@@ -168,6 +168,7 @@ namespace Common
                         // the blank first item.
                         FillDropDownList(_selfDefinedOption, _CorpID);
                         this.Text = frm.SelectedItemText;
+                        frm.Dispose();
                         break;
                     case SysAdminService.登录账号类别.维修企业:
                         FrmEditRepairOptions maintenanceFrm = new FrmEditRepairOptions();
@@ -178,6 +179,7 @@ namespace Common
                         // Same reload-then-restore order as for carriers.
                         FillRepairDropDownList(_selfRepairDefinedOption, _CorpID);
                         this.Text = maintenanceFrm.SelectedItemText;
+                        maintenanceFrm.Dispose();
                         break;
                     // These account types get no edit dialog, and a right-click leaves the list
                     // unchanged.
@@ -191,6 +193,7 @@ namespace Common
 
                         FillDetectDropDownList(_selfDetectDefinedOption, _CorpID);
                         this.Text = detectFrm.SelectedItemText;
+                        detectFrm.Dispose();
                         break;
                     case SysAdminService.登录账号类别.客运站:
                         break;

@@ -274,6 +274,7 @@ namespace Repair
                 // rules.
                 FrmEditVehicle_Load(null, null);
             }
+            f.Dispose();
         }
 
         #region Windows 窗体设计器生成的代码
