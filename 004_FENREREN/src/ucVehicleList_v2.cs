@@ -190,6 +190,8 @@ namespace FENREREN
                 string ret = CommonClass._BnsEnterprise.SaveVehicles((Common.EnterpriseService.Enterprise.车辆DataTable)dr车辆.Table.GetChanges());
                 if (ret != "OK")
                 {
+                    // Not moved out: the row is as it was, and the next save does not send it.
+                    dr车辆.RejectChanges();
                     MessageBox.Show("车辆迁出失败！错误信息为：【" + ret + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
