@@ -32,11 +32,9 @@ namespace Common
             try
             {
                 //设置上传参数.
-                using (System.Net.WebClient myWebClient = new System.Net.WebClient())
-                {
-                    //post方式调用试试.
-                    myWebClient.UploadFile(CommonClass._BnsEnterprise.Url.Replace("/EnterpriseService.asmx", "/AcceptPhotos.aspx?TYPE=" + enum附件类型.ToString() + "&ID=" + iObjectID + "&EXTENSION=" + strFileExtension), "POST", strLocalFileName);
-                }
+                System.Net.WebClient myWebClient = new System.Net.WebClient();
+                //post方式调用试试.
+                myWebClient.UploadFile(CommonClass._BnsEnterprise.Url.Replace("/EnterpriseService.asmx", "/AcceptPhotos.aspx?TYPE=" + enum附件类型.ToString() + "&ID=" + iObjectID + "&EXTENSION=" + strFileExtension), "POST", strLocalFileName);
                 return "OK";
             }
             catch (Exception err)
