@@ -52,7 +52,7 @@ namespace FENREREN
                 FENREREN.Properties.Settings.Default.RememberPassword = frmLogin.IsRememberPassword;
                 FENREREN.Properties.Settings.Default.AutoLogin = frmLogin.IsAutoLogin;
                 if (frmLogin.IsRememberPassword)
-                    // Kept encrypted for this user of this machine (DPAPI), not as plain text.
+                    // Kept encrypted for the current user (DPAPI), not as plain text.
                     FENREREN.Properties.Settings.Default.Password = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(frmLogin.Password), null, DataProtectionScope.CurrentUser));
                 else
                     FENREREN.Properties.Settings.Default.Password = "";
