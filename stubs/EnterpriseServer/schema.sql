@@ -20,7 +20,7 @@ CREATE TABLE 系统日志 (
   操作时间 DATETIME
 );
 
--- namespace: Common.SysAdminService.SysAdmin -> 001_Common/src/SysAdminService/SysAdmin.Designer.cs
+-- namespace: Common.SysAdminService.SysAdmin -> Common/src/SysAdminService/SysAdmin.Designer.cs
 -- dataset: SysAdminDataSet
 CREATE TABLE 查询条件 (
   条件 TEXT,
@@ -75,7 +75,7 @@ CREATE TABLE 功能 (
   参数 TEXT
 );
 
--- namespace: Common.EnterpriseService.Enterprise -> 001_Common/src/EnterpriseService/Enterprise.Designer.cs
+-- namespace: Common.EnterpriseService.Enterprise -> Common/src/EnterpriseService/Enterprise.Designer.cs
 CREATE TABLE 运输公司 (
   运输公司ID INTEGER PRIMARY KEY,
   户籍地区划代码 TEXT,
@@ -277,7 +277,7 @@ CREATE TABLE 车辆人员变更 (
   新人员 TEXT
 );
 
--- namespace: Common.RepairService.Repair -> 001_Common/src/RepairService/Repair.Designer.cs
+-- namespace: Common.RepairService.Repair -> Common/src/RepairService/Repair.Designer.cs
 CREATE TABLE 维修企业 (
   维修企业ID INTEGER PRIMARY KEY,
   维修企业名称 TEXT,
@@ -316,7 +316,7 @@ CREATE TABLE 维修车辆 (
   维修企业名称 TEXT
 );
 
--- namespace: Common.DetectService.Detect -> 001_Common/src/DetectService/Detect.Designer.cs
+-- namespace: Common.DetectService.Detect -> Common/src/DetectService/Detect.Designer.cs
 CREATE TABLE 检测机构 (
   检测机构ID INTEGER PRIMARY KEY,
   检测机构名称 TEXT,
@@ -335,7 +335,7 @@ CREATE TABLE 检测机构自定义参数 (
   序号 INTEGER
 );
 
--- namespace: Common.PassengerStationService.PassengerStation -> 001_Common/src/PassengerStationService/PassengerStation.Designer.cs
+-- namespace: Common.PassengerStationService.PassengerStation -> Common/src/PassengerStationService/PassengerStation.Designer.cs
 CREATE TABLE 客运站 (
   客运站ID INTEGER PRIMARY KEY,
   客运站名称 TEXT,
@@ -379,7 +379,7 @@ CREATE TABLE 客车安全例检合格单 (
   PRIMARY KEY (客车安全例检报告单ID)
 );
 
--- namespace: Common.PlatformService.Platform -> 001_Common/src/PlatformService/Platform.Designer.cs
+-- namespace: Common.PlatformService.Platform -> Common/src/PlatformService/Platform.Designer.cs
 CREATE TABLE 管理员 (
   管理员ID INTEGER PRIMARY KEY,
   姓名 TEXT,
