@@ -37,8 +37,8 @@ namespace FENREREN
                 tbx强制报废日期.Text = dr车辆.强制报废日期.ToString("yyyy年M月d日");
                 // NumericUpDown throws ArgumentOutOfRangeException when Value falls outside 0 to
                 // 100000, so weights must stay within that range.
-                nud总质量.Value = (decimal)dr车辆.总质量;
-                nud核定载质量.Value = (decimal)dr车辆.核定载质量; 
+                nud总质量.Value = dr车辆.总质量;
+                nud核定载质量.Value = dr车辆.核定载质量; 
                 tbx道路运输证号.Text = dr车辆.道路运输证号;
                 tbx道路运输证发证日期.Text = dr车辆.道路运输证发证日期.ToString("yyyy年M月d日");
                 tbx经营范围.Text = dr车辆.经营范围;

@@ -35,10 +35,10 @@ namespace FENREREN
                 this.tbx强制报废日期.Text = dr车辆.强制报废日期.ToString("yyyy年M月d日");
                 // NumericUpDown throws when Value lies outside Minimum..Maximum: 100000 for the
                 // masses, the default 100 for 核定载客.
-                this.nud总质量.Value = (decimal)dr车辆.总质量;
-                this.nud核定载质量.Value = (decimal)dr车辆.核定载质量;
-                this.nud准牵引质量.Value = (decimal)dr车辆.准牵引质量;
-                this.nud核定载客.Value = (decimal)dr车辆.核定载客;
+                this.nud总质量.Value = dr车辆.总质量;
+                this.nud核定载质量.Value = dr车辆.核定载质量;
+                this.nud准牵引质量.Value = dr车辆.准牵引质量;
+                this.nud核定载客.Value = dr车辆.核定载客;
                 this.tbx道路运输证号.Text = dr车辆.道路运输证号;
                 this.tbx道路运输证发证日期.Text = dr车辆.道路运输证发证日期.ToString("yyyy年M月d日");
                 this.tbx经营范围.Text = dr车辆.经营范围;
