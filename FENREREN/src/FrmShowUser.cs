@@ -121,7 +121,7 @@ namespace FENREREN
             this.toolStrip1.TabIndex = 16;
             this.toolStrip1.Text = "toolStrip1";
             this.btnClose.Alignment = ToolStripItemAlignment.Right;
-            this.btnClose.Image = (System.Drawing.Image) FENREREN.Properties.Resources.delete;
+            this.btnClose.Image = FENREREN.Properties.Resources.delete;
             this.btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(99, 36);
