@@ -60,26 +60,26 @@ namespace FENREREN
             }
             else if (用户类型 == "驾驶员")
             {
-                Enterprise.驾驶员DataTable driverByID = CommonClass._BnsEnterprise.GetDriverByID(this.dr人员.人员ID);
-                if (driverByID.Count == 0)
+                Enterprise.驾驶员DataTable dt驾驶员 = CommonClass._BnsEnterprise.GetDriverByID(this.dr人员.人员ID);
+                if (dt驾驶员.Count == 0)
                 {
                     // The warning does not stop the load. The panel is still shown below with an
                     // empty table.
                     MessageBox.Show("驾驶员信息不存在，请到人员信息编辑里补充完整！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 this.ucShowDriver1.Visible = true;
-                this.ucShowDriver1.ShowData(this.dr人员, driverByID);
+                this.ucShowDriver1.ShowData(this.dr人员, dt驾驶员);
                 this.groupBox1.Text = "驾驶员信息";
             }
             else
             {
-                Enterprise.押运员DataTable superCargoByID = CommonClass._BnsEnterprise.GetSuperCargoByID(this.dr人员.人员ID);
-                if (superCargoByID.Count == 0)
+                Enterprise.押运员DataTable dt押运员 = CommonClass._BnsEnterprise.GetSuperCargoByID(this.dr人员.人员ID);
+                if (dt押运员.Count == 0)
                 {
                     MessageBox.Show("押运员信息不存在，请到人员信息编辑里补充完整！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 this.ucShowSuperCargo1.Visible = true;
-                this.ucShowSuperCargo1.ShowData(this.dr人员, superCargoByID);
+                this.ucShowSuperCargo1.ShowData(this.dr人员, dt押运员);
                 this.groupBox1.Text = "押运员信息";
             }
         }
