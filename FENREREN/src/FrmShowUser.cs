@@ -28,7 +28,7 @@ namespace FENREREN
             this.InitializeComponent();
         }
 
-        private void FrmEditUser_Load(object sender, EventArgs e)
+        private void FrmShowUser_Load(object sender, EventArgs e)
         {
             this.InitControls();
             // Runs after InitControls, which hides every panel. The reverse order would hide the
@@ -174,7 +174,7 @@ namespace FENREREN
             this.Name = "FrmShowUser";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "人员管理";
-            this.Load += new EventHandler(this.FrmEditUser_Load);
+            this.Load += new EventHandler(this.FrmShowUser_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);
