@@ -226,9 +226,7 @@ namespace Repair
 
         public static string[] BuildPrintData(Common.RepairService.Repair.维修车辆Row dr)
         {
-            int ItemsCount = 16;
-            string[] strArr = new string[ItemsCount];
-            return strArr;
+            return new string[16];
         }
 
         private string AddLog()
