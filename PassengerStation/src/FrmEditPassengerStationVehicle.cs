@@ -176,10 +176,7 @@ namespace PassengerStation
 
         public static string[] BuildPrintData(Common.PassengerStationService.PassengerStation.客运站安全例检车辆Row dr)
         {
-            int iCount = 16;
-            string[] strs = new string[iCount];
-
-            return strs;
+            return new string[16];
         }
         /// <summary>
         /// Callers treat "OK" as success and anything else as the error text.
