@@ -176,10 +176,7 @@ namespace FENREREN
         /// <returns></returns>
         public static string[] BuildPrintData(PassengerStationService.PassengerStation.客运站安全例检车辆Row dr)
         {
-            int intn = 16;
-            string[] str = new string[intn];
-
-            return str;
+            return new string[16];
         }
 
         /// <summary>
