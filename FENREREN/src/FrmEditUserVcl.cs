@@ -27,7 +27,7 @@ namespace FENREREN
             InitializeComponent();
         }
 
-        private void FrmEditVclDriver_Load(object sender, EventArgs e)
+        private void FrmEditUserVcl_Load(object sender, EventArgs e)
         {
             groupBox1.Text = string.Format("{0}关注的车辆记录", dr人员.姓名);
 

@@ -202,7 +202,7 @@ namespace FENREREN {
             this.Name = "FrmEditVclUser";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "保险";
-            this.Load += new System.EventHandler(this.FrmEditVclDriver_Load);
+            this.Load += new System.EventHandler(this.FrmEditVclUser_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

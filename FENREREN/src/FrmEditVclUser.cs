@@ -22,7 +22,7 @@ namespace FENREREN
             InitializeComponent();
         }
 
-        private void FrmEditVclDriver_Load(object sender, EventArgs e)
+        private void FrmEditVclUser_Load(object sender, EventArgs e)
         {
             this.groupBox1.Text = string.Format("关注{0}（{1}）的人员列表",
                                                 this.dr车辆.车牌号码,

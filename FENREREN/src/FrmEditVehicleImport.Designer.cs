@@ -274,7 +274,7 @@ namespace FENREREN
             this.Name = "FrmEditVehicleImport";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "保险";
-            this.Load += new System.EventHandler(this.FrmEditVclDriver_Load);
+            this.Load += new System.EventHandler(this.FrmEditVehicleImport_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

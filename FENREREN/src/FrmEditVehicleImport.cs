@@ -18,7 +18,7 @@ namespace FENREREN
             InitializeComponent();
         }
 
-        private void FrmEditVclDriver_Load(object sender, EventArgs e)
+        private void FrmEditVehicleImport_Load(object sender, EventArgs e)
         {
             groupBox1.Text = "要导入的车辆列表";
             dtSource = new DataTable();
