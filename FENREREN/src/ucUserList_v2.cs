@@ -83,7 +83,7 @@ namespace FENREREN
             if (this.TopLevelControl is Form)
                 ((Form)this.TopLevelControl).AcceptButton = this.btnSearch;
 
-            GetVclExpireMsgList();
+            GetEmpExpireMsgList();
         }
 
         #endregion
@@ -113,7 +113,7 @@ namespace FENREREN
         /// <summary>
         /// 个人证件事项信息查询
         /// </summary>
-        private void GetVclExpireMsgList()
+        private void GetEmpExpireMsgList()
         {
             // Columns added without a type are strings, so 人员ID is stored as text and btn查看人员信息
             // converts it back with Convert.ToInt32.
