@@ -132,7 +132,7 @@ namespace FENREREN
                 // DBNull.ToString() is "", so null and empty columns are both skipped. A row with
                 // only 驾驶证有效期至 and 聘用期至 set gives "姓名：驾驶证有效期至：value 聘用期至：value"; every part but
                 // the last ends in a space.
-                string tCarMsg = dr["姓名"].ToString() + "："
+                string tMsg = dr["姓名"].ToString() + "："
                     + (dr["身份证有效期至"].ToString() == "" ? "" : "身份证有效期至：" + dr["身份证有效期至"].ToString() + " ")
                     + (dr["驾驶证有效期至"].ToString() == "" ? "" : "驾驶证有效期至：" + dr["驾驶证有效期至"].ToString() + " ")
                     + (dr["驾驶员体检有效期至"].ToString() == "" ? "" : "驾驶员体检有效期至：" + dr["驾驶员体检有效期至"].ToString() + " ")
@@ -144,7 +144,7 @@ namespace FENREREN
                     + (dr["聘用期至"].ToString() == "" ? "" : "聘用期至：" + dr["聘用期至"].ToString());
 
                 // 人员ID has no grid column but stays in the row, where btn查看人员信息 reads it.
-                dt.Rows.Add(new object[] { dr["人员ID"], tCarMsg });
+                dt.Rows.Add(new object[] { dr["人员ID"], tMsg });
             }
             dgvExpireList.AutoGenerateColumns = false;
             dgvExpireList.DataSource = dt;
