@@ -36,7 +36,7 @@ namespace FENREREN
             ucEditDriver1.InitControls();
             ucSingleAttachment1.InitControls(Common.SysAdminService.附件类型.驾驶员, dr人员.人员ID);
             ucSingleAttachment1.OpenSecondCam();
-            ((Common.BaseUserControl)ucSingleAttachment1).ShowData();
+            ucSingleAttachment1.ShowData();
         }
 
         private void ShowData()

@@ -73,7 +73,7 @@ namespace FENREREN
             }
             ucSingleAttachment1.InitControls(Common.SysAdminService.附件类型._95995, dr人员.人员ID);
             ucSingleAttachment1.OpenSecondCam();
-            ((Common.BaseUserControl)ucSingleAttachment1).ShowData();
+            ucSingleAttachment1.ShowData();
         }
 
         protected virtual void ShowData()
