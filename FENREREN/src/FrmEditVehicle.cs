@@ -141,14 +141,14 @@ namespace FENREREN
             toolStrip1.TabIndex = 1;
             toolStrip1.Text = "toolStrip1";
             btnClose.Alignment = ToolStripItemAlignment.Right;
-            btnClose.Image = (System.Drawing.Image)Properties.Resources.delete;
+            btnClose.Image = Properties.Resources.delete;
             btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnClose.Name = "btnClose";
             btnClose.Size = new System.Drawing.Size(99, 36);
             btnClose.Text = "关闭(&C)";
             btnClose.Click += btnCancel_Click;
             btnOK.Alignment = ToolStripItemAlignment.Right;
-            btnOK.Image = (System.Drawing.Image)Properties.Resources.Save;
+            btnOK.Image = Properties.Resources.Save;
             btnOK.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnOK.Name = "btnOK";
             btnOK.Size = new System.Drawing.Size(97, 36);

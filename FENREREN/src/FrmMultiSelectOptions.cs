@@ -85,13 +85,13 @@ namespace FENREREN
             toolStrip1.Size = new System.Drawing.Size(434, 39);
             toolStrip1.TabIndex = 1;
             btnClose.Alignment = ToolStripItemAlignment.Right;
-            btnClose.Image = (System.Drawing.Image)Properties.Resources.delete;
+            btnClose.Image = Properties.Resources.delete;
             btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnClose.Name = "btnClose";
             btnClose.Text = "关闭(&C)";
             btnClose.Click += btnCancel_Click;
             btnOK.Alignment = ToolStripItemAlignment.Right;
-            btnOK.Image = (System.Drawing.Image)Properties.Resources.Check;
+            btnOK.Image = Properties.Resources.Check;
             btnOK.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnOK.Name = "btnOK";
             btnOK.Text = "确定(&S)";
