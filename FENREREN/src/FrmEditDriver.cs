@@ -25,7 +25,7 @@ namespace FENREREN
             InitializeComponent();
         }
 
-        private void FrmEditUser_Load(object sender, EventArgs e)
+        private void FrmEditDriver_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();
@@ -208,7 +208,7 @@ namespace FENREREN
             StartPosition = FormStartPosition.CenterParent;
             Text = "人员管理";
             FormClosing += FrmEditDriver_FormClosing;
-            Load += FrmEditUser_Load;
+            Load += FrmEditDriver_Load;
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();
             groupBox1.ResumeLayout(false);
