@@ -57,18 +57,18 @@ namespace FENREREN
             base.Focus();
             try
             {
-                var text = ucEditDriver1.GetData(dr人员, dt驾驶员);
-                if (text != "OK")
+                var strMsg = ucEditDriver1.GetData(dr人员, dt驾驶员);
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 // GetChanges returns null when no person row changed, so SaveDrivers can receive
                 // null here.
-                text = CommonClass._BnsEnterprise.SaveDrivers((Common.EnterpriseService.Enterprise.人员DataTable) dr人员.Table.GetChanges(), dt驾驶员);
-                if (text != "OK")
+                strMsg = CommonClass._BnsEnterprise.SaveDrivers((Common.EnterpriseService.Enterprise.人员DataTable) dr人员.Table.GetChanges(), dt驾驶员);
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show("“驾驶员信息”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
+                    MessageBox.Show("“驾驶员信息”保存失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                     return;
                 }

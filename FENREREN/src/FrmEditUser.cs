@@ -96,8 +96,8 @@ namespace FENREREN
         {
             if (tbx姓名.Text == "") return "请填写姓名！";
             if (tbx身份证号.Text == "") return "请填写身份证号！";
-            string text = CheckExtraData();
-            if (text != "OK") return text;
+            string strMsg = CheckExtraData();
+            if (strMsg != "OK") return strMsg;
 
             dr人员.档案号 = (int)nud档案号.Value;
             dr人员.姓名 = tbx姓名.Text;
@@ -149,16 +149,16 @@ namespace FENREREN
             base.Focus();
             try
             {
-                var text = GetData();
-                if (text != "OK")
+                var strMsg = GetData();
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                text = SaveData();
-                if (text != "OK")
+                strMsg = SaveData();
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
+                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                     return;
                 }

@@ -68,19 +68,19 @@ namespace FENREREN
             base.Focus();
             try
             {
-                var text = GetEditorData();
-                if (text != "OK")
+                var strMsg = GetEditorData();
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 dr车辆.修改人账号ID = CurrentLoginfo.CurrentLoginID;
                 dr车辆.修改人 = CurrentLoginfo.CurrentUserTrueName;
                 dr车辆.修改时间 = DateTime.Now;
-                text = CommonClass._BnsEnterprise.SaveVehicles((Common.EnterpriseService.Enterprise.车辆DataTable)dr车辆.Table.GetChanges());
-                if (text != "OK")
+                strMsg = CommonClass._BnsEnterprise.SaveVehicles((Common.EnterpriseService.Enterprise.车辆DataTable)dr车辆.Table.GetChanges());
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
+                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                     return;
                 }

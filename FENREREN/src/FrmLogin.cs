@@ -87,10 +87,10 @@ namespace FENREREN
             try
             {
                 Cursor = Cursors.WaitCursor;
-                string text = CommonClass._BnsSysAdmin.Login(UserName, Password);
-                if (text != "OK")
+                string strResult = CommonClass._BnsSysAdmin.Login(UserName, Password);
+                if (strResult != "OK")
                 {
-                    MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     tbx密码.Focus();
                     return;
                 }
