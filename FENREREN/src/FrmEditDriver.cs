@@ -54,7 +54,7 @@ namespace FENREREN
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            base.Focus();
+            Focus();
             try
             {
                 var strMsg = ucEditDriver1.GetData(dr人员, dt驾驶员);

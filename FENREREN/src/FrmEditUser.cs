@@ -146,7 +146,7 @@ namespace FENREREN
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            base.Focus();
+            Focus();
             try
             {
                 var strMsg = GetData();

@@ -65,7 +65,7 @@ namespace FENREREN
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            base.Focus();
+            Focus();
             try
             {
                 var strMsg = GetEditorData();
