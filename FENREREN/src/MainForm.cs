@@ -68,23 +68,23 @@ namespace FENREREN
                     return;
                 }
 
-                object obj = Activator.CreateInstance(type);
-                if (obj is Common.BaseUserControl)
+                object instance = Activator.CreateInstance(type);
+                if (instance is Common.BaseUserControl)
                 {
                     if (ucCurrent != null)
                     {
                         pnlMain.Controls.Remove(ucCurrent);
                         ucCurrent.Dispose();
                     }
-                    ucCurrent = (Common.BaseUserControl)obj;
+                    ucCurrent = (Common.BaseUserControl)instance;
                     ucCurrent.Dock = DockStyle.Fill;
                     ucCurrent.Parameter1 = dr功能.Is参数Null() ? "" : dr功能.参数;
                     pnlMain.Controls.Add(ucCurrent);
                     ucCurrent.InitControls();
                 }
-                else if (obj is Form)
+                else if (instance is Form)
                 {
-                    using (Form frm = (Form)obj)
+                    using (Form frm = (Form)instance)
                     {
                         frm.ShowDialog();
                     }
