@@ -25,7 +25,7 @@ namespace FENREREN
             InitializeComponent();
         }
 
-        private void FrmEditUser_Load(object sender, EventArgs e)
+        private void FrmEditDriver_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();
@@ -36,7 +36,7 @@ namespace FENREREN
             ucEditDriver1.InitControls();
             ucSingleAttachment1.InitControls(Common.SysAdminService.附件类型.驾驶员, dr人员.人员ID);
             ucSingleAttachment1.OpenSecondCam();
-            ((Common.BaseUserControl)ucSingleAttachment1).ShowData();
+            ucSingleAttachment1.ShowData();
         }
 
         private void ShowData()
@@ -54,21 +54,21 @@ namespace FENREREN
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            base.Focus();
+            Focus();
             try
             {
-                var text = ucEditDriver1.GetData(dr人员, dt驾驶员);
-                if (text != "OK")
+                var strMsg = ucEditDriver1.GetData(dr人员, dt驾驶员);
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 // GetChanges returns null when no person row changed, so SaveDrivers can receive
                 // null here.
-                text = CommonClass._BnsEnterprise.SaveDrivers((Common.EnterpriseService.Enterprise.人员DataTable) dr人员.Table.GetChanges(), dt驾驶员);
-                if (text != "OK")
+                strMsg = CommonClass._BnsEnterprise.SaveDrivers((Common.EnterpriseService.Enterprise.人员DataTable) dr人员.Table.GetChanges(), dt驾驶员);
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show("“驾驶员信息”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
+                    MessageBox.Show("“驾驶员信息”保存失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                     return;
                 }
@@ -151,21 +151,21 @@ namespace FENREREN
             toolStrip1.TabIndex = 16;
             toolStrip1.Text = "toolStrip1";
             btnClose.Alignment = ToolStripItemAlignment.Right;
-            btnClose.Image = (System.Drawing.Image)Properties.Resources.delete;
+            btnClose.Image = Properties.Resources.delete;
             btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnClose.Name = "btnClose";
             btnClose.Size = new System.Drawing.Size(99, 36);
             btnClose.Text = "关闭(&C)";
             btnClose.Click += btnCancel_Click;
             btnOK.Alignment = ToolStripItemAlignment.Right;
-            btnOK.Image = (System.Drawing.Image)Properties.Resources.Save;
+            btnOK.Image = Properties.Resources.Save;
             btnOK.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnOK.Name = "btnOK";
             btnOK.Size = new System.Drawing.Size(97, 36);
             btnOK.Text = "保存(&S)";
             btnOK.Click += btnOk_Click;
             btn身份证识别.ForeColor = System.Drawing.Color.Maroon;
-            btn身份证识别.Image = (System.Drawing.Image)Properties.Resources.机动车驾驶证;
+            btn身份证识别.Image = Properties.Resources.机动车驾驶证;
             btn身份证识别.ImageTransparentColor = System.Drawing.Color.Magenta;
             btn身份证识别.Name = "btn身份证识别";
             btn身份证识别.Size = new System.Drawing.Size(126, 36);
@@ -208,7 +208,7 @@ namespace FENREREN
             StartPosition = FormStartPosition.CenterParent;
             Text = "人员管理";
             FormClosing += FrmEditDriver_FormClosing;
-            Load += FrmEditUser_Load;
+            Load += FrmEditDriver_Load;
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();
             groupBox1.ResumeLayout(false);

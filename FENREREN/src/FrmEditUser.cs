@@ -73,7 +73,7 @@ namespace FENREREN
             }
             ucSingleAttachment1.InitControls(Common.SysAdminService.附件类型._95995, dr人员.人员ID);
             ucSingleAttachment1.OpenSecondCam();
-            ((Common.BaseUserControl)ucSingleAttachment1).ShowData();
+            ucSingleAttachment1.ShowData();
         }
 
         protected virtual void ShowData()
@@ -96,8 +96,8 @@ namespace FENREREN
         {
             if (tbx姓名.Text == "") return "请填写姓名！";
             if (tbx身份证号.Text == "") return "请填写身份证号！";
-            string text = CheckExtraData();
-            if (text != "OK") return text;
+            string strMsg = CheckExtraData();
+            if (strMsg != "OK") return strMsg;
 
             dr人员.档案号 = (int)nud档案号.Value;
             dr人员.姓名 = tbx姓名.Text;
@@ -146,19 +146,19 @@ namespace FENREREN
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            base.Focus();
+            Focus();
             try
             {
-                var text = GetData();
-                if (text != "OK")
+                var strMsg = GetData();
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                text = SaveData();
-                if (text != "OK")
+                strMsg = SaveData();
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
+                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                     return;
                 }
@@ -249,21 +249,21 @@ namespace FENREREN
             toolStrip1.TabIndex = 16;
             toolStrip1.Text = "toolStrip1";
             btnClose.Alignment = ToolStripItemAlignment.Right;
-            btnClose.Image = (System.Drawing.Image)Properties.Resources.delete;
+            btnClose.Image = Properties.Resources.delete;
             btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnClose.Name = "btnClose";
             btnClose.Size = new System.Drawing.Size(99, 36);
             btnClose.Text = "关闭(&C)";
             btnClose.Click += btnCancel_Click;
             btnOK.Alignment = ToolStripItemAlignment.Right;
-            btnOK.Image = (System.Drawing.Image)Properties.Resources.Save;
+            btnOK.Image = Properties.Resources.Save;
             btnOK.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnOK.Name = "btnOK";
             btnOK.Size = new System.Drawing.Size(97, 36);
             btnOK.Text = "保存(&S)";
             btnOK.Click += btnOk_Click;
             btn身份证识别.ForeColor = System.Drawing.Color.Maroon;
-            btn身份证识别.Image = (System.Drawing.Image)Properties.Resources.机动车驾驶证;
+            btn身份证识别.Image = Properties.Resources.机动车驾驶证;
             btn身份证识别.ImageTransparentColor = System.Drawing.Color.Magenta;
             btn身份证识别.Name = "btn身份证识别";
             btn身份证识别.Size = new System.Drawing.Size(126, 36);

@@ -65,22 +65,22 @@ namespace FENREREN
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            base.Focus();
+            Focus();
             try
             {
-                var text = GetEditorData();
-                if (text != "OK")
+                var strMsg = GetEditorData();
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 dr车辆.修改人账号ID = CurrentLoginfo.CurrentLoginID;
                 dr车辆.修改人 = CurrentLoginfo.CurrentUserTrueName;
                 dr车辆.修改时间 = DateTime.Now;
-                text = CommonClass._BnsEnterprise.SaveVehicles((Common.EnterpriseService.Enterprise.车辆DataTable)dr车辆.Table.GetChanges());
-                if (text != "OK")
+                strMsg = CommonClass._BnsEnterprise.SaveVehicles((Common.EnterpriseService.Enterprise.车辆DataTable)dr车辆.Table.GetChanges());
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK,
+                    MessageBox.Show("“" + strTitle + "”保存失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                     return;
                 }
@@ -141,14 +141,14 @@ namespace FENREREN
             toolStrip1.TabIndex = 1;
             toolStrip1.Text = "toolStrip1";
             btnClose.Alignment = ToolStripItemAlignment.Right;
-            btnClose.Image = (System.Drawing.Image)Properties.Resources.delete;
+            btnClose.Image = Properties.Resources.delete;
             btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnClose.Name = "btnClose";
             btnClose.Size = new System.Drawing.Size(99, 36);
             btnClose.Text = "关闭(&C)";
             btnClose.Click += btnCancel_Click;
             btnOK.Alignment = ToolStripItemAlignment.Right;
-            btnOK.Image = (System.Drawing.Image)Properties.Resources.Save;
+            btnOK.Image = Properties.Resources.Save;
             btnOK.ImageTransparentColor = System.Drawing.Color.Magenta;
             btnOK.Name = "btnOK";
             btnOK.Size = new System.Drawing.Size(97, 36);
