@@ -88,10 +88,10 @@ namespace Common
 
         private void btn新增_Click(object sender, EventArgs e)
         {
-            string text = CheckText();
-            if (text != "OK")
+            string strMsg = CheckText();
+            if (strMsg != "OK")
             {
-                MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             int i序号 = 0;
@@ -112,10 +112,10 @@ namespace Common
                 MessageBox.Show("请先选择要修改的选项！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            string text = CheckText();
-            if (text != "OK")
+            string strMsg = CheckText();
+            if (strMsg != "OK")
             {
-                MessageBox.Show(text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             FindOption(lbx参数.Text)["参数值"] = tbx参数值.Text.Trim();
@@ -144,10 +144,10 @@ namespace Common
                 DataTable dtChanges = dt参数.GetChanges();
                 if (dtChanges != null)
                 {
-                    string text = SaveOptions(dtChanges);
-                    if (text != "OK")
+                    string strMsg = SaveOptions(dtChanges);
+                    if (strMsg != "OK")
                     {
-                        MessageBox.Show("“自定义参数”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("“自定义参数”保存失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
                     dt参数.AcceptChanges();

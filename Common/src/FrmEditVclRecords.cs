@@ -144,10 +144,10 @@ namespace Common
                 bs记录.EndEdit();
                 // The whole table goes: the server applies each row by its state and skips the
                 // unchanged ones.
-                string text = 保存记录(dt记录);
-                if (text != "OK")
+                string strMsg = 保存记录(dt记录);
+                if (strMsg != "OK")
                 {
-                    MessageBox.Show("“" + dt记录.TableName + "”保存失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("“" + dt记录.TableName + "”保存失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
                 // Accept only after the server reports OK, so the rollback on close keeps the

@@ -56,10 +56,10 @@ namespace Common
 
         private void UploadFile(string strLocalFile)
         {
-            string text = ServerFileInfo.UploadAttachmentFile(_附件类型, _ObjectID, strLocalFile);
-            if (text != "OK")
+            string strMsg = ServerFileInfo.UploadAttachmentFile(_附件类型, _ObjectID, strLocalFile);
+            if (strMsg != "OK")
             {
-                MessageBox.Show("照片上传失败！错误信息为：【" + text + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("照片上传失败！错误信息为：【" + strMsg + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             ShowData();
