@@ -15,7 +15,7 @@ namespace Common
             // Integer division groups files in folders of 10000 IDs, e.g. ID 123456 maps to
             // "/Upload/<kind>/120000/123456.png". If the service URL lacks
             // "/EnterpriseService.asmx", Replace leaves it unchanged.
-            return CommonClass._BnsEnterprise.Url.Replace("/EnterpriseService.asmx", "/Upload/" + enum附件类型.ToString() + "/" + ((int)(iObjectID / 10000)*10000) + "/" + iObjectID + "." + strFileExtension);
+            return CommonClass._BnsEnterprise.Url.Replace("/EnterpriseService.asmx", "/Upload/" + enum附件类型.ToString() + "/" + (iObjectID / 10000 * 10000) + "/" + iObjectID + "." + strFileExtension);
         }
 
         //上传附件到企业应用平台的服务端
