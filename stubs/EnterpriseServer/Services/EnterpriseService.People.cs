@@ -43,17 +43,17 @@ namespace EnterpriseServer.Services
 
         public string SaveDrivers(人员DataTable dt人员, 驾驶员DataTable dt驾驶员)
         {
-            string text = SaveUsers(dt人员);
-            if (text != "OK")
-                return text;
+            string strMsg = SaveUsers(dt人员);
+            if (strMsg != "OK")
+                return strMsg;
             return dt驾驶员 == null ? "OK" : server.Db.Save(dt驾驶员);
         }
 
         public string SaveSuperCargos(人员DataTable dt人员, 押运员DataTable dt押运员)
         {
-            string text = SaveUsers(dt人员);
-            if (text != "OK")
-                return text;
+            string strMsg = SaveUsers(dt人员);
+            if (strMsg != "OK")
+                return strMsg;
             return dt押运员 == null ? "OK" : server.Db.Save(dt押运员);
         }
 
