@@ -41,8 +41,7 @@ namespace Tests
                 else
                 {
                     // Posted, so that this timer is free to answer the message boxes it opens.
-                    Form dialog = form;
-                    form.BeginInvoke(new Action(() => OnDialog(dialog)));
+                    form.BeginInvoke(new Action(() => OnDialog(form)));
                 }
             }
         }
