@@ -109,7 +109,7 @@ namespace Common
 
         protected void btnAdd_Click(object sender, EventArgs e)
         {
-            base.Focus();
+            Focus();
             try
             {
                 CommonClass.Add车辆记录Row(dt记录, dr车辆.车辆ID);
@@ -138,7 +138,7 @@ namespace Common
 
         protected void btnOk_Click(object sender, EventArgs e)
         {
-            base.Focus();
+            Focus();
             try
             {
                 bs记录.EndEdit();

@@ -87,7 +87,7 @@ namespace FENREREN
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // On a modal dialog, setting DialogResult closes it.
-            base.DialogResult = DialogResult.Cancel;
+            DialogResult = DialogResult.Cancel;
         }
 
         protected override void Dispose(bool disposing)
